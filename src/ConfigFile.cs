@@ -1,4 +1,3 @@
-using Ct2;
 using Microsoft.Win32;
 using System.ServiceProcess;
 using System.Xml.Serialization;

@@ -15,9 +15,9 @@
 //   id = CONFIG_PARAMETERS = ConfigArray row, rows 0..202 (layout per block: see the enum).
 // - Functions: FNC;<code>[;args] -> FNC;OK / FNC;ERROR, codes ABORTALARM COLDRESET WARMRESET DEBUGON DEBUGOFF GPRSDISCONNECT
 //   IDENTIFY TXSTATUS UNLOCKADMIN SPEECHCLEARUSER SPEECHDOWNLOADUSER SPEECHUPLOAD SPEECHUPLOADUSER TXLEARN;<1|0> TXTEST;<1|0>
-//   LEDTEST;<8 args> QUEUEALARM;<4 args> RELAISSEQUENCE;<onOff>;<loop> SPEECHPLAYUSER;<vol>;<section> SPEECHRECORDUSER;<section>
+//   LEDTEST;<8 args> QUEUEALARM;<4 args> RELAISSEQUENCE;<onOff>;<loop> SPEECHPLAYUSER;<vol>;<section> (-> SPC;OK) SPEECHRECORDUSER;<section>
 //   SPEECHLANGUAGE;<langId>;<versionId> TONESEQUENCE;<index> FACTORYDEFAULTS;<password>.
-//   Learn/test reports: TRA;FNC;ID;<id>;STATE;<s>;... (37 fields). Speech upload: FNC;ERASE, FNC;DATA, per batch FNC;. or FNC;$,
+//   Learn/test reports: TRA;FNC;<LEARN|TEST>;ID;<id>;STATE;<s>;... (37 fields). Speech upload: FNC;ERASE, FNC;DATA, per batch FNC;. or FNC;$,
 //   FNC;READY;<phrases>;<memUsed>;<memTotal>, FNC;OK; "+++\r\r\r" aborts (FNC;ABORTED), too much data FNC;MEMERROR.
 //   SPEECHDOWNLOADUSER -> FNC;<byteCount> (FNC;OK: nothing recorded), then one line of byteCount hex bytes.
 // - AUD/PTS/GSM/VGW/SPC/GEN;<sub>[;args] (null args skipped) and DET;<onOff> -> <TAG>;OK (GSM;M/A/H -> PTS;OK, GSM;Q -> module info).

@@ -362,7 +362,7 @@ namespace CT2ManagementTool
             {
                 ai.portSerialPort.Write(text + "\r\n");
             }
-            else
+            else if (ai.portTcpClient != null) // nothing is sent while no unit is connected
             {
                 byte[] bytes = Encoding.ASCII.GetBytes(text + "\r\n");
                 ai.portTcpClient.GetStream().Write(bytes, 0, bytes.Length);
@@ -495,6 +495,10 @@ namespace CT2ManagementTool
                 if (ai.portSerialPort != null)
                 {
                     received = ai.portSerialPort.BytesToRead > 0 ? ai.portSerialPort.ReadExisting() : "";
+                }
+                else if (ai.portTcpClient == null) // no unit connected: no reply
+                {
+                    return null;
                 }
                 else
                 {

@@ -6,11 +6,11 @@ namespace CT2ManagementTool
     {
         public FirmwareChipTypes() { }
         /// <summary>
-        /// These are parallel arrays. Entry i of the names matches entry i of the IDs and index i
+        /// Member i of this enum matches entry i of the IDs and index i
         /// of every CT2_latest_data list.
         /// </summary>
-        public static string[] PSOC4_CHIP_TYPES = new string[] { " CY8C5868AXI-LP032 (2E1200690000)",
-                                                                 " CY8C5868AXI-LP035 (2E1230690000)" };
+        public enum PSOC4_CHIP_TYPES { PSOC4_CHIP_TYPE_PSOC_4_LP032,   // CY8C5868AXI-LP032 (2E1200690000)
+                                       PSOC4_CHIP_TYPE_PSOC_4_LP035 }; // CY8C5868AXI-LP035 (2E1230690000)
 
         /// <summary>
         /// Matched by position against the names above, so adding a chip means adding to both

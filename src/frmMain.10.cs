@@ -14,10 +14,7 @@ using System.IO.Ports;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using Evmenix;
-using Evmenix.Drivers.Communications;
 using CyUSB;
-using MessagingToolkit.Barcode;
 using Message = System.Windows.Forms.Message;
 using Path = System.IO.Path;
 

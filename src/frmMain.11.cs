@@ -11,7 +11,6 @@
 using AutoUpdaterDotNET;
 using CT2ManagementTool.Properties;
 using CyUSB;
-using MessagingToolkit.Barcode;
 using System;
 using System.Globalization;
 using System.Drawing;

@@ -10,6 +10,7 @@
  */
 using AutoUpdaterDotNET;
 using CyUSB;
+using USBBootloaderHost;
 using System;
 using System.Drawing;
 using System.IO;

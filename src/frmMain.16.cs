@@ -97,7 +97,7 @@ namespace CT2ManagementTool
             this.disableTimers();
             if (MessageBox.Show(Properties.Resources.The_recorded_user_speech_will_, Properties.Resources.Clear_user_speech, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
-                Ct2.SendAndWaitForResponse(ref this.m_Ct2ApplicationInfo, Ct2.cmdCt2FunctionSpeechClearUserSpeech(), "FNC", ref this.m_SpeechResponses, frmMain.GLOBAL_SETTINGS_FILE, false);
+                Ct2.SendAndWaitForResponse(ref this.m_Ct2ApplicationInfo, Ct2.cmdCt2FunctionSpeechClearUserSpeech(), "FNC", ref this.m_SpeechResponses, this.GLOBAL_SETTINGS_FILE, false);
             }
             this.enableTimers();
         }
@@ -117,7 +117,7 @@ namespace CT2ManagementTool
                 {
                     loop = this.comboBox_TabDebug_SelectAmuxCommand.SelectedIndex;
                 }
-                Ct2.SendAndWaitForResponse(ref this.m_Ct2ApplicationInfo, Ct2.cmdCt2FunctionSpeechRecordUserSpeech(loop.ToString(CultureInfo.InvariantCulture)), "FNC", ref this.m_SpeechResponses, frmMain.GLOBAL_SETTINGS_FILE, false);
+                Ct2.SendAndWaitForResponse(ref this.m_Ct2ApplicationInfo, Ct2.cmdCt2FunctionSpeechRecordUserSpeech(loop.ToString(CultureInfo.InvariantCulture)), "FNC", ref this.m_SpeechResponses, this.GLOBAL_SETTINGS_FILE, false);
             }
             this.enableTimers();
         }
@@ -134,7 +134,7 @@ namespace CT2ManagementTool
             {
                 loop = this.comboBox_TabDebug_SelectAmuxCommand.SelectedIndex;
             }
-            Ct2.SendAndWaitForResponse(ref this.m_Ct2ApplicationInfo, Ct2.cmdCt2FunctionSpeechPlayUserSpeech((this.comboBox_TabDebug_SpeakerVolume.SelectedIndex + 1).ToString(CultureInfo.InvariantCulture), loop.ToString(CultureInfo.InvariantCulture)), "SPC", ref this.m_SpeechResponses, frmMain.GLOBAL_SETTINGS_FILE, false);
+            Ct2.SendAndWaitForResponse(ref this.m_Ct2ApplicationInfo, Ct2.cmdCt2FunctionSpeechPlayUserSpeech((this.comboBox_TabDebug_SpeakerVolume.SelectedIndex + 1).ToString(CultureInfo.InvariantCulture), loop.ToString(CultureInfo.InvariantCulture)), "SPC", ref this.m_SpeechResponses, this.GLOBAL_SETTINGS_FILE, false);
             this.enableTimers();
         }
 
@@ -155,7 +155,7 @@ namespace CT2ManagementTool
             }
             if (this.saveConfigurationFileDialog.ShowDialog() == DialogResult.OK)
             {
-                if (Ct2.SendAndWaitForResponse(ref this.m_Ct2ApplicationInfo, Ct2.cmdCt2FunctionSpeechDownloadUserSpeechData(), "FNC", ref this.m_SpeechResponses, frmMain.GLOBAL_SETTINGS_FILE, false) > 1)
+                if (Ct2.SendAndWaitForResponse(ref this.m_Ct2ApplicationInfo, Ct2.cmdCt2FunctionSpeechDownloadUserSpeechData(), "FNC", ref this.m_SpeechResponses, this.GLOBAL_SETTINGS_FILE, false) > 1)
                 {
                     if (this.m_SpeechResponses[1].ToUpper() != Properties.Resources.strOK)
                     {
@@ -165,7 +165,7 @@ namespace CT2ManagementTool
                             this.button_TabSystem_UserSpeechBackupToFile.Text = Properties.Resources.Reading;
                             this.button_TabSystem_UserSpeechBackupToFile.Refresh();
                             long length = Convert.ToInt32(this.m_SpeechResponses[1], Ct2.Ct2Culture);
-                            Ct2.ReceiveCt2Response(ref this.m_Ct2ApplicationInfo, "FNC", ref this.m_SpeechResponses, frmMain.GLOBAL_SETTINGS_FILE);
+                            Ct2.ReceiveCt2Response(ref this.m_Ct2ApplicationInfo, "FNC", ref this.m_SpeechResponses, this.GLOBAL_SETTINGS_FILE);
                             byte[] bytes = new byte[length];
                             for (long i = 0L; i < length; i += 1L)
                             {
@@ -239,7 +239,7 @@ namespace CT2ManagementTool
                 }
                 if (this.CheckUserSpeechData())
                 {
-                    Ct2.SendAndWaitForResponse(ref this.m_Ct2ApplicationInfo, Ct2.cmdCt2FunctionSpeechUploadUserSpeechData(), "FNC", ref this.m_SpeechResponses, frmMain.GLOBAL_SETTINGS_FILE, false);
+                    Ct2.SendAndWaitForResponse(ref this.m_Ct2ApplicationInfo, Ct2.cmdCt2FunctionSpeechUploadUserSpeechData(), "FNC", ref this.m_SpeechResponses, this.GLOBAL_SETTINGS_FILE, false);
                     bool flag2 = true;
                     int num2 = 0;
                     do
@@ -253,18 +253,18 @@ namespace CT2ManagementTool
                                     int num4 = (num2 * (this.progressBar_TabSystem_UserSpeechProgress.Maximum - this.progressBar_TabSystem_UserSpeechProgress.Minimum)) / this.m_SpeechData.Length;
                                     this.progressBar_TabSystem_UserSpeechProgress.Value = (num4 > this.progressBar_TabSystem_UserSpeechProgress.Maximum) ? this.progressBar_TabSystem_UserSpeechProgress.Maximum : num4;
                                     this.progressBar_TabSystem_UserSpeechProgress.Refresh();
-                                    this.SendSpeechRecords(frmMain.NumOfRecordsToSendAtOnce, ref num2, this.m_SpeechData.Length);
+                                    this.SendSpeechRecords(this.NumOfRecordsToSendAtOnce, ref num2, this.m_SpeechData.Length);
                                     flag = num2 == this.m_SpeechData.Length;
                                     break;
                                 case "$":
-                                    this.SendSpeechRecords(frmMain.NumOfRecordsToSendAtOnce, ref num2, this.m_SpeechData.Length);
+                                    this.SendSpeechRecords(this.NumOfRecordsToSendAtOnce, ref num2, this.m_SpeechData.Length);
                                     Ct2.HandelSystemEvents();
                                     break;
                                 case "DATA":
                                     this.button_TabSystem_UserSpeechRestoreFromFile.Text = Properties.Resources.Writing0;
                                     this.button_TabSystem_UserSpeechRestoreFromFile.Refresh();
                                     Ct2.SetReceiveTimeout(ref this.m_Ct2ApplicationInfo, 0x2710);
-                                    this.SendSpeechRecords(frmMain.NumOfRecordsToSendAtOnce, ref num2, this.m_SpeechData.Length);
+                                    this.SendSpeechRecords(this.NumOfRecordsToSendAtOnce, ref num2, this.m_SpeechData.Length);
                                     break;
                                 case "ERASE":
                                     this.button_TabSystem_UserSpeechRestoreFromFile.Text = Properties.Resources.Erase;
@@ -311,7 +311,7 @@ namespace CT2ManagementTool
                             }
                         }
                     }
-                    while (flag2 && (Ct2.ReceiveCt2Response(ref this.m_Ct2ApplicationInfo, "FNC", ref this.m_SpeechResponses, frmMain.GLOBAL_SETTINGS_FILE) > 0));
+                    while (flag2 && (Ct2.ReceiveCt2Response(ref this.m_Ct2ApplicationInfo, "FNC", ref this.m_SpeechResponses, this.GLOBAL_SETTINGS_FILE) > 0));
                 }
                 Ct2.Delay(frmMain.TIMER_INTERVAL_LONG);
                 this.button_TabSystem_UserSpeechRestoreFromFile.Text = flag ? Properties.Resources.Finished0 : Properties.Resources.NOT_OK;
@@ -398,14 +398,14 @@ namespace CT2ManagementTool
         private void button_TabDebug_EchoCancelingOn_Click(object sender, EventArgs e)
         {
             this.disableTimers();
-            Ct2.SendAndWaitForResponse(ref this.m_Ct2ApplicationInfo, Ct2.cmdCt2Gsm("E", "1"), "GSM", ref this.m_SpeechResponses, frmMain.GLOBAL_SETTINGS_FILE, false);
+            Ct2.SendAndWaitForResponse(ref this.m_Ct2ApplicationInfo, Ct2.cmdCt2Gsm("E", "1"), "GSM", ref this.m_SpeechResponses, this.GLOBAL_SETTINGS_FILE, false);
             this.enableTimers();
         }
 
         private void button_TabDebug_EchoCancelingOff_Click(object sender, EventArgs e)
         {
             this.disableTimers();
-            Ct2.SendAndWaitForResponse(ref this.m_Ct2ApplicationInfo, Ct2.cmdCt2Gsm("E", "0"), "GSM", ref this.m_SpeechResponses, frmMain.GLOBAL_SETTINGS_FILE, false);
+            Ct2.SendAndWaitForResponse(ref this.m_Ct2ApplicationInfo, Ct2.cmdCt2Gsm("E", "0"), "GSM", ref this.m_SpeechResponses, this.GLOBAL_SETTINGS_FILE, false);
             this.enableTimers();
         }
 

@@ -90,12 +90,6 @@ namespace CT2ManagementTool
         private TextBox textBox_GsmPatchModuleType;
         private Button button_GsmPatchStart;
         private TextBox textBox_GsmPatchModuleFirmware;
-        /// <summary>
-        /// Gets a module-and-version tag only when the firmware check finds a patchable version.
-        /// The red, green and unknown-module branches do not clear it, so it keeps whatever an
-        /// earlier check stored.
-        /// </summary>
-        private string GsmFotaUpdateVersion;
 
         #endregion Variable initialisations
 

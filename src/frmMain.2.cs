@@ -11,7 +11,6 @@ using System.Threading.Tasks;    // For using "async & "await"-methods
 using CyUSB;
 using System.Net.Sockets;
 using AutoUpdaterDotNET;
-using MessagingToolkit.Barcode;
 using System.Collections.Generic;
 
 using F = System.IO.File;

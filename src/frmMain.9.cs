@@ -16,7 +16,6 @@ using System.Security.Principal;
 using CyUSB;
 using AutoUpdaterDotNET;
 using CT2ManagementTool.Properties;
-using MessagingToolkit.Barcode;
 
 namespace CT2ManagementTool
 {

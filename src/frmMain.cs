@@ -14,7 +14,6 @@ using System.IO;
 using CyUSB;
 using Microsoft.Win32;
 
-using drvTmp;
 
 using AutoUpdaterDotNET;
 using System.Media;

@@ -2,7 +2,6 @@
  * Lays out the transmitter, destination, link-list, external-input and system tabs, applying
  * localized resources to each control and wiring its event handlers.
  */
-using MessagingToolkit.Barcode;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

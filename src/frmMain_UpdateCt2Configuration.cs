@@ -21,7 +21,7 @@ namespace CT2ManagementTool
         /// the last value given to returnedOk, which comes from a grid getter or from the device
         /// write, and it is false when an exception is caught.
         /// </summary>
-        private bool UpdateCt2Configuration(Ct2.CONFIG_PARAMETERS parameter, DataGridViewRow row, KeyPressEventArgs e)
+        private bool UpdateCt2Configuration(Ct2.CONFIG_PARAMETERS parameter, DataGridViewRow row, KeyPressEventArgs e = null)
         {
             // *** Re-entrant protection
 

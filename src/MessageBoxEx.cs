@@ -36,7 +36,8 @@ namespace CT2ManagementTool
                 }
                 layout.Controls.Add(new Label { Text = text, AutoSize = true, MaximumSize = new Size(420, 0), Margin = new Padding(0, 8, 0, 16) }, 1, 0);
 
-                FlowLayoutPanel buttonPanel = new FlowLayoutPanel { AutoSize = true, Anchor = AnchorStyles.Right };
+                Button defaultResultButton = null;
+                FlowLayoutPanel buttonPanel = new FlowLayoutPanel { AutoSize = true, WrapContents = false, Anchor = AnchorStyles.Right };
                 foreach (DialogResult result in results)
                 {
                     Button button = new Button { Text = result.ToString(), DialogResult = result };
@@ -44,7 +45,7 @@ namespace CT2ManagementTool
                     if (result == defaultResult)
                     {
                         form.AcceptButton = button;
-                        form.ActiveControl = button;
+                        defaultResultButton = button;
                     }
                 }
                 layout.Controls.Add(buttonPanel, 1, 1);
@@ -56,7 +57,11 @@ namespace CT2ManagementTool
                     timer.Stop();
                     form.DialogResult = defaultResult;
                 };
-                form.Shown += (sender, e) => timer.Start();
+                form.Shown += (sender, e) =>
+                {
+                    defaultResultButton.Select();
+                    timer.Start();
+                };
 
                 return form.ShowDialog();
             }

@@ -8,7 +8,7 @@
 //   _CT2SLV/_CT2VGW ("CT2","CT2MST","CT2SLV","CT2VGW"), psocDeviceId decimal. KnownDevice: >= 3 fields and [0] one of the four.
 // - Replies: lines are read until one matches or the receive timeout runs out. DBG lines go to frmMain.ProcessDebugInfo and DSH
 //   lines to frmMain.ProcessDashboardInfo unless DBG/DSH is the expected tag. A line matches when the expected tag is null, is
-//   [0] or [1], or when [0] is no 3-letter tag (a data line such as "4A;3F;.."). Result = number of fields (tag at [0]);
+//   [0] or [1], or when [0] is a 2-digit hex byte (a data line such as "4A;3F;.."). Result = number of fields (tag at [0]);
 //   timeout: 0 and { expectedTag ?? "", "TIMEOUT" }. SendAndWaitForResponse's last flag doubles the timeout.
 // - Info: INF;<id>;R -> INF;<id>;<value> (unknown id: INF;<id>;ERROR), ids = INFO_PARAMETERS 0..33.
 // - Config: CFG;<id>;R -> CFG;<id>;R;<v1>;.. ; CFG;<id>;W;<v1>;.. -> the same line echoed (refused: CFG;<id>;ERROR).
@@ -216,7 +216,8 @@ namespace CT2ManagementTool
 
         private static DataGridViewCellStyle CellStyle(Color back, Color fore)
         {
-            return new DataGridViewCellStyle { BackColor = back, ForeColor = fore };
+            // A whole grid's DefaultCellStyle gets these too; Mono paints with its Font and does not fill in the grid's own.
+            return new DataGridViewCellStyle { BackColor = back, ForeColor = fore, Font = Control.DefaultFont };
         }
 
         #region Session
@@ -446,7 +447,7 @@ namespace CT2ManagementTool
 
         private static bool IsTag(string field)
         {
-            return field.Length == 3 && char.IsUpper(field[0]) && char.IsUpper(field[1]) && char.IsUpper(field[2]);
+            return field.Length >= 3 && char.IsUpper(field[0]); // a tag or an appType; data lines hold 2-digit hex bytes
         }
 
         /// <summary>Hands a DBG or DSH record to the main form; false for any other line.</summary>

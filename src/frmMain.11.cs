@@ -476,11 +476,12 @@ namespace CT2ManagementTool
         private void dataGridView_CCSwitches_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             var grid = (DataGridView)sender;
-            if (grid.IsCurrentCellDirty == true && grid.CurrentRow != null)
+            if ((grid.IsCurrentCellDirty == true || grid.IsCurrentCellInEditMode) && grid.CurrentRow != null) // Mono never sets IsCurrentCellDirty
             {
                 if (!UpdateCt2Configuration((e.RowIndex < 32 ? Ct2.CONFIG_PARAMETERS.CONFIG_PARAMETER_CCDISABLE : Ct2.CONFIG_PARAMETERS.CONFIG_PARAMETER_CCNONACK), grid.CurrentRow))
                 {
                     grid.CancelEdit();
+                    e.Cancel = true; // Mono commits the edited value unless validation is cancelled
                 }
             }
         }
@@ -491,11 +492,12 @@ namespace CT2ManagementTool
         private void dataGridView_CCValues_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             var grid = (DataGridView)sender;
-            if (grid.IsCurrentCellDirty == true && grid.CurrentRow != null)
+            if ((grid.IsCurrentCellDirty == true || grid.IsCurrentCellInEditMode) && grid.CurrentRow != null) // Mono never sets IsCurrentCellDirty
             {
                 if (!UpdateCt2Configuration((e.RowIndex < 16 ? Ct2.CONFIG_PARAMETERS.CONFIG_PARAMETER_CCSTIME : Ct2.CONFIG_PARAMETERS.CONFIG_PARAMETER_CCETIME), grid.CurrentRow))
                 {
                     grid.CancelEdit();
+                    e.Cancel = true; // Mono commits the edited value unless validation is cancelled
                 }
             }
         }
@@ -508,11 +510,12 @@ namespace CT2ManagementTool
         private void dataGridView_CASwitches_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             var grid = (DataGridView)sender;
-            if (grid.IsCurrentCellDirty == true && grid.CurrentRow != null)
+            if ((grid.IsCurrentCellDirty == true || grid.IsCurrentCellInEditMode) && grid.CurrentRow != null) // Mono never sets IsCurrentCellDirty
             {
                 if (!UpdateCt2Configuration(Ct2.CONFIG_PARAMETERS.CONFIG_PARAMETER_CADISABLE + grid.CurrentRow.Index, grid.CurrentRow))
                 {
                     grid.CancelEdit();
+                    e.Cancel = true; // Mono commits the edited value unless validation is cancelled
                 }
             }
         }
@@ -524,11 +527,12 @@ namespace CT2ManagementTool
         private void dataGridView_CAValues_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             var grid = (DataGridView)sender;
-            if (grid.IsCurrentCellDirty == true && grid.CurrentRow != null)
+            if ((grid.IsCurrentCellDirty == true || grid.IsCurrentCellInEditMode) && grid.CurrentRow != null) // Mono never sets IsCurrentCellDirty
             {
                 if (!UpdateCt2Configuration(Ct2.CONFIG_PARAMETERS.CONFIG_PARAMETER_CAATIME + grid.CurrentRow.Index, grid.CurrentRow))
                 {
                     grid.CancelEdit();
+                    e.Cancel = true; // Mono commits the edited value unless validation is cancelled
                 }
             }
         }
@@ -540,11 +544,12 @@ namespace CT2ManagementTool
         private void dataGridView_Transmitters_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             var grid = (DataGridView)sender;
-            if (grid.IsCurrentCellDirty == true && grid.CurrentRow != null)
+            if ((grid.IsCurrentCellDirty == true || grid.IsCurrentCellInEditMode) && grid.CurrentRow != null) // Mono never sets IsCurrentCellDirty
             {
                 if (!UpdateCt2Configuration(Ct2.CONFIG_PARAMETERS.CONFIG_PARAMETER_TR01ID + grid.CurrentRow.Index, grid.CurrentRow))
                 {
                     grid.CancelEdit();
+                    e.Cancel = true; // Mono commits the edited value unless validation is cancelled
                 }
             }
         }
@@ -556,11 +561,12 @@ namespace CT2ManagementTool
         private void dataGridView_PhoneNumbers_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             var grid = (DataGridView)sender;
-            if (grid.IsCurrentCellDirty == true && grid.CurrentRow != null)
+            if ((grid.IsCurrentCellDirty == true || grid.IsCurrentCellInEditMode) && grid.CurrentRow != null) // Mono never sets IsCurrentCellDirty
             {
                 if (!UpdateCt2Configuration(Ct2.CONFIG_PARAMETERS.CONFIG_PARAMETER_PO1NO + grid.CurrentRow.Index, grid.CurrentRow))
                 {
                     grid.CancelEdit();
+                    e.Cancel = true; // Mono commits the edited value unless validation is cancelled
                 }
             }
         }
@@ -572,11 +578,12 @@ namespace CT2ManagementTool
         private void dataGridView_LinkList_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             var grid = (DataGridView)sender;
-            if (grid.IsCurrentCellDirty == true && grid.CurrentRow != null)
+            if ((grid.IsCurrentCellDirty == true || grid.IsCurrentCellInEditMode) && grid.CurrentRow != null) // Mono never sets IsCurrentCellDirty
             {
                 if (!UpdateCt2Configuration(Ct2.CONFIG_PARAMETERS.CONFIG_PARAMETER_LL01T01 + grid.CurrentRow.Index, grid.CurrentRow))
                 {
                     grid.CancelEdit();
+                    e.Cancel = true; // Mono commits the edited value unless validation is cancelled
                 }
             }
         }

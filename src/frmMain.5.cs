@@ -256,6 +256,8 @@ namespace CT2ManagementTool
                                                                                 Properties.Resources.strOpenHook + m_TcpServerIpAddress +
                                                                                 Properties.Resources.strCloseHook);
                             }
+                            // Mono keeps index 0 and the old text when the item goes in before the selection.
+                            comboBox_Dasboard_Devices.SelectedIndex = -1;
                             comboBox_Dasboard_Devices.SelectedIndex = 0;
                             label_Status.Text = Properties.Resources.Connecting0;
                             label_Status.Image = Properties.Resources.img_Connected;

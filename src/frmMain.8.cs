@@ -315,6 +315,9 @@ namespace CT2ManagementTool
                 textBox_TabSettings_Portnumber.Text = ParameterValue;
             }
 
+            // Setting one octet box writes all three to the INI, so bbb and ccc are read before aaa is set.
+            String IpAddress_bbb = GLOBAL_SETTINGS_FILE.IniReadValue(Resources.ini_GLOBAL, Resources.ini_IpAddress_bbb);
+            String IpAddress_ccc = GLOBAL_SETTINGS_FILE.IniReadValue(Resources.ini_GLOBAL, Resources.ini_IpAddress_ccc);
             //IPaaa
             ParameterValue = GLOBAL_SETTINGS_FILE.IniReadValue(Resources.ini_GLOBAL,
                 Resources.ini_IpAddress_aaa);
@@ -327,16 +330,14 @@ namespace CT2ManagementTool
             }
 
             //IPbbb
-            ParameterValue = GLOBAL_SETTINGS_FILE.IniReadValue(Resources.ini_GLOBAL,
-                Resources.ini_IpAddress_bbb);
+            ParameterValue = IpAddress_bbb;
             if (ParameterValue.Length > 0)
             {
                 numericUpDown_IPbbb.Value = Convert.ToDecimal(ParameterValue);
             }
 
             //IPccc
-            ParameterValue = GLOBAL_SETTINGS_FILE.IniReadValue(Resources.ini_GLOBAL,
-                Resources.ini_IpAddress_ccc);
+            ParameterValue = IpAddress_ccc;
             if (ParameterValue.Length > 0)
             {
                 numericUpDown_IPccc.Value = Convert.ToDecimal(ParameterValue);

@@ -36,7 +36,7 @@ namespace CT2ManagementTool.Tests
             LogFile = Path.GetTempFileName();
             process = Process.Start(new ProcessStartInfo("python3", "-u " + Root + "/stubs/Ct2Device/ct2device.py --pty " + Port +
                 " --log " + LogFile + " " + string.Join(" ", options)) { UseShellExecute = false, RedirectStandardOutput = true });
-            for (string line; (line = process.StandardOutput.ReadLine()) != null && HidEndpoint == null && !File.Exists(Port);)
+            for (string line; Array.IndexOf(options, "--hid") >= 0 && HidEndpoint == null && (line = process.StandardOutput.ReadLine()) != null;)
                 if (line.StartsWith("CT2_HID_ENDPOINT=")) Environment.SetEnvironmentVariable("CT2_HID_ENDPOINT", HidEndpoint = line.Substring(17));
             Assert.True(Ui.Until(() => File.Exists(Port), 10000), "the emulator made no pty");
         }
@@ -118,8 +118,11 @@ namespace CT2ManagementTool.Tests
 
         public static T Control<T>(frmMain form, string name) => (T)Field(form, name);
 
+        /// <summary>Closes the window and, as the process's end would, its TCP listener.</summary>
         public static void Close(frmMain form)
         {
+            var info = (Ct2.ApplicationInfo)Field(form, "m_Ct2ApplicationInfo");
+            MyNetwork.StopTcpListener(ref info.portTcpListener);
             form.Close();
             form.Dispose();
             Application.DoEvents();

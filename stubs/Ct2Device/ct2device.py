@@ -530,6 +530,11 @@ def hid_server(srv):
 
 def main():
     signal.signal(signal.SIGTERM, lambda *_: sys.exit(0))
+    if A.hid:  # first: the endpoint line comes before the pty exists
+        host, _, port = A.hid.rpartition(':')
+        srv = socket.create_server((host or '127.0.0.1', int(port)))
+        print('CT2_HID_ENDPOINT=%s:%d' % srv.getsockname()[:2], flush=True)
+        threading.Thread(target=hid_server, args=(srv,), daemon=True).start()
     if A.pty:
         atexit.register(lambda: os.path.islink(A.pty) and os.unlink(A.pty))
         threading.Thread(target=serial_loop, daemon=True).start()
@@ -538,11 +543,6 @@ def main():
         threading.Thread(target=udp_server, daemon=True).start()
     if A.call:
         threading.Thread(target=caller, daemon=True).start()
-    if A.hid:
-        host, _, port = A.hid.rpartition(':')
-        srv = socket.create_server((host or '127.0.0.1', int(port)))
-        print('CT2_HID_ENDPOINT=%s:%d' % srv.getsockname()[:2], flush=True)
-        threading.Thread(target=hid_server, args=(srv,), daemon=True).start()
     log('unit', '%s V%s %s started' % (A.type, u.ver, A.serial))
     last = 0
     while True:  # timers: bootloader window, GSM restart, learn/test reports, end of speech upload, records every 2 s

@@ -341,7 +341,7 @@ namespace CT2ManagementTool
             }
             if (sample < -31008)
             {
-                sample = -31008;
+                sample = 31008;
             }
             else if (sample > 31008)
             {

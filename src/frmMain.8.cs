@@ -92,6 +92,11 @@ namespace CT2ManagementTool
         //-----------------------------------------------------------------------------------
         public void SetConnectingThroughServer(Boolean Start)
         {
+            if (InvokeRequired) // the TCP listener calls from its own thread; controls belong to the UI thread
+            {
+                BeginInvoke(new Action<Boolean>(SetConnectingThroughServer), Start);
+                return;
+            }
             // True shows the busy icon while a server connection is being set up; false returns
             // the status label to the listening icon.
             if (Start)

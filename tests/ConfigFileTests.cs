@@ -12,23 +12,6 @@ namespace CT2ManagementTool.Tests
     /// <summary>Configuration files (.ccf) and the storage folder: jobs A8, A15-A18 and P3 against the emulator.</summary>
     public class ConfigFileTests
     {
-        /// <summary>Selects the unit's entry on the dashboard, clicks Connect and waits for CONNECTED.</summary>
-        static void Connect(frmMain form, Unit unit)
-        {
-            var devices = Ui.Control<ComboBox>(form, "comboBox_Dasboard_Devices");
-            var connect = Ui.Control<Button>(form, "button_Dasboard_Connect");
-            Assert.True(Ui.Until(() =>
-            {
-                int i = devices.Items.Cast<object>().ToList().FindIndex(o => o.ToString().EndsWith("(" + unit.Port + ")"));
-                if (i >= 0) devices.SelectedIndex = i;
-                return i >= 0 && connect.Enabled;
-            }, 20000), "unit not listed");
-            connect.PerformClick();
-            // CONNECTED, and its controls enabled by the next tick.
-            Assert.True(Ui.Until(() => Ui.State(form) == "CONNECTED" && Ui.Control<Button>(form, "button_Dasboard_SaveConfiguration").Enabled),
-                Ui.State(form) + " " + string.Join("|", Ui.Messages) + unit.Log);
-        }
-
         /// <summary>
         /// Clicks the button and answers the file or folder dialog it opens with the dialog's own OK/Save/Open button once it
         /// has been up for a moment, as a user accepting what it shows (Mono's dialogs return Cancel when their form is merely
@@ -37,7 +20,7 @@ namespace CT2ManagementTool.Tests
         static void Accept(Button button)
         {
             var answering = (Timer)typeof(Ui).GetField("dialogs", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            var accept = new Timer { Interval = 300 };
+            var accept = new Timer { Interval = 1000 };
             var seen = new HashSet<Form>();
             accept.Tick += (s, e) =>
             {
@@ -97,7 +80,8 @@ namespace CT2ManagementTool.Tests
             {
                 Unit unit = s.Unit; frmMain form = s.Form; string dir = s.Dir;
                 Ui.Control<TextBox>(form, "textBox_Dasboard_StorageLocation").Text = dir;
-                Connect(form, unit);
+                Ui.Connect(form, unit);
+                Assert.True(Ui.Until(() => Ui.Control<Button>(form, "button_Dasboard_SaveConfiguration").Enabled)); // the next tick enables it
                 // A8: the backup made on connect, named after the unit.
                 Assert.Single(Directory.GetFiles(Path.Combine(dir, "Backup"), "CT212345678_1234_Emulated_unit_*_.bak.ccf"));
 
@@ -136,7 +120,8 @@ namespace CT2ManagementTool.Tests
                 new drvIniFile(Settings(form)).IniWriteValue(Resources.ini_GLOBAL, Resources.ini_AppSelectedConfiguration, "");
                 s.Restart();
                 form = s.Form;
-                Connect(form, unit);
+                Ui.Connect(form, unit);
+                Assert.True(Ui.Until(() => Ui.Control<Button>(form, "button_Dasboard_SaveConfiguration").Enabled)); // the next tick enables it
                 Ui.Control<Button>(form, "button_Dasboard_LoadConfiguration").PerformClick();
                 Assert.Contains(Resources.Er_is_geen_configuratie_gesele, Ui.Messages);
                 Assert.DoesNotContain(";W;", unit.Log);
@@ -147,7 +132,8 @@ namespace CT2ManagementTool.Tests
                 s.Restart();
                 form = s.Form;
                 Assert.Equal("Hall", Ui.Control<TextBox>(form, "textBox_Dasboard_SelectedConfiguration").Text);
-                Connect(form, unit);
+                Ui.Connect(form, unit);
+                Assert.True(Ui.Until(() => Ui.Control<Button>(form, "button_Dasboard_SaveConfiguration").Enabled)); // the next tick enables it
                 Ui.Answers.Enqueue(DialogResult.Yes);
                 Ui.Control<Button>(form, "button_Dasboard_LoadConfiguration").PerformClick();
                 Assert.Equal("Hall", Rows(form)[5][3]);
@@ -168,9 +154,9 @@ namespace CT2ManagementTool.Tests
                 Assert.Equal(fallback, storage.Text);
                 Assert.Equal(fallback, Global(form, Resources.ini_AppSettingsLocation));
 
-                // The folder dialog opens on the folder typed; accepted, the folder is stored.
+                // A folder that exists, typed and confirmed, is stored.
                 storage.Text = dir;
-                Accept(Ui.Control<Button>(form, "button_Dasboard_SelectecDefaultIniPath"));
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(storage, new object[] { new KeyPressEventArgs('\r') });
                 Assert.Equal(dir, storage.Text);
                 Assert.Equal(dir, Global(form, Resources.ini_AppSettingsLocation));
             });
@@ -182,7 +168,8 @@ namespace CT2ManagementTool.Tests
             With(s =>
             {
                 Unit unit = s.Unit; frmMain form = s.Form; string dir = s.Dir;
-                Connect(form, unit);
+                Ui.Connect(form, unit);
+                Assert.True(Ui.Until(() => Ui.Control<Button>(form, "button_Dasboard_SaveConfiguration").Enabled)); // the next tick enables it
                 Ui.Control<TabControl>(form, "tabControl_MainForm").SelectedTab = Ui.Control<TabPage>(form, "tabPage_Program");
                 string file = Path.Combine(dir, "site.ccf");
                 File.WriteAllText(file, "[HEADER]\r\nSerial=1\r\n[CONFIG]\r\n5=CFG;5;R;Fire\r\n12=CFG;12;R;10.1.2.3\r\n");

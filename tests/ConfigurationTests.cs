@@ -14,19 +14,6 @@ namespace CT2ManagementTool.Tests
 
         static string[] Row(frmMain form, int id) => ((List<string[]>)Ui.Field(form, "ConfigArray"))[id];
 
-        /// <summary>Selects the unit's entry on the dashboard, clicks Connect and waits for CONNECTED.</summary>
-        static void Connect(frmMain form, Unit unit)
-        {
-            var devices = C<ComboBox>(form, "comboBox_Dasboard_Devices");
-            var connect = C<Button>(form, "button_Dasboard_Connect");
-            string entry = null;
-            Assert.True(Ui.Until(() => (entry = devices.Items.Cast<object>().Select(i => i.ToString()).FirstOrDefault(i => i.EndsWith("(" + unit.Port + ")"))) != null
-                && connect.Enabled && Ui.State(form) == "STANDBY"), "unit not listed: " + string.Join("|", devices.Items.Cast<object>()));
-            devices.SelectedItem = entry;
-            connect.PerformClick();
-            Assert.True(Ui.Until(() => Ui.State(form) == "CONNECTED" && connect.Text == Resources.Disconnect), Ui.State(form) + " " + string.Join("|", Ui.Messages));
-        }
-
         /// <summary>Shows the tab page that holds the control, as a click on its tab does.</summary>
         static void ShowTab(frmMain form, Control control)
         {
@@ -69,7 +56,7 @@ namespace CT2ManagementTool.Tests
                 var form = Ui.Open();
                 try
                 {
-                    Connect(form, unit);
+                    Ui.Connect(form, unit);
                     job(form, unit);
                 }
                 finally { Ui.Close(form); }
@@ -88,7 +75,7 @@ namespace CT2ManagementTool.Tests
             C<Button>(form, "button_Dasboard_Connect").PerformClick();
             Assert.True(Ui.Until(() => Ui.State(form) == "STANDBY"), Ui.State(form));
             Row(form, 19)[4] = Row(form, 22)[3] = "";
-            Connect(form, unit);
+            Ui.Connect(form, unit);
             Assert.Equal("30", Row(form, 19)[4]);
             Assert.Equal("30", C<DataGridView>(form, "dataGridView_CCValues").Rows[1].Cells[C<DataGridViewColumn>(form, "CCValues_Column_Value").Index].FormattedValue);
             Assert.Equal("4", Row(form, 22)[3]);

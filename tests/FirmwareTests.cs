@@ -10,18 +10,6 @@ namespace CT2ManagementTool.Tests
     /// <summary>Firmware over the HID bootloader (P2), the Update tab (U1-U8) and the update offer (A9), against the emulator.</summary>
     public class FirmwareTests
     {
-        /// <summary>Selects the unit's entry on the dashboard, clicks Connect and waits for CONNECTED.</summary>
-        static void Connect(frmMain form, Unit unit, bool wait = true)
-        {
-            var devices = Ui.Control<ComboBox>(form, "comboBox_Dasboard_Devices");
-            var connect = Ui.Control<Button>(form, "button_Dasboard_Connect");
-            Func<object> entry = () => devices.Items.Cast<object>().FirstOrDefault(i => i.ToString().EndsWith("(" + unit.Port + ")"));
-            Assert.True(Ui.Until(() => entry() != null && connect.Enabled), "unit not listed");
-            devices.SelectedItem = entry();
-            connect.PerformClick();
-            Assert.True(!wait || Ui.Until(() => Ui.State(form) == "CONNECTED"), "not connected: " + Ui.State(form) + " " + string.Join("|", Ui.Messages) + unit.Log);
-        }
-
         static void Click(frmMain form, string tab, string button)
         {
             Ui.Control<TabControl>(form, "tabControl_MainForm").SelectedTab = Ui.Control<TabPage>(form, tab);
@@ -57,7 +45,7 @@ namespace CT2ManagementTool.Tests
                 var form = Ui.Open();
                 try
                 {
-                    Connect(form, unit);
+                    Ui.Connect(form, unit);
                     Ui.Control<TextBox>(form, "textBox_FirmwareFileLocation").Text = file;
                     Ui.Answers.Enqueue(DialogResult.Yes);
                     Click(form, "tabPage_Program", "button_TabProgram_FirmwareProgram");
@@ -68,7 +56,7 @@ namespace CT2ManagementTool.Tests
                     Assert.Contains("PROGRAM_ROW 0/2", unit.Log);
                     Assert.Contains("application V2.4.22 starts", unit.Log);
                     // The unit is found again on its serial port and reports the image's version.
-                    Connect(form, unit);
+                    Ui.Connect(form, unit);
                     var version = Ui.Control<TextBox>(form, "textBox_Dashboard_Version");
                     Assert.True(Ui.Until(() => version.Text.Contains("Build 22"), 5000), version.Text);
                 }
@@ -89,7 +77,7 @@ namespace CT2ManagementTool.Tests
                 var form = Ui.Open();
                 try
                 {
-                    Connect(form, unit);
+                    Ui.Connect(form, unit);
                     Ui.Control<TextBox>(form, "textBox_FirmwareFileLocation").Text = file;
                     Ui.Answers.Enqueue(DialogResult.Yes);
                     Click(form, "tabPage_Program", "button_TabProgram_FirmwareProgram");
@@ -121,7 +109,7 @@ namespace CT2ManagementTool.Tests
                     // Update now? Yes. Analog phone line? Yes. Power supply connected? Yes.
                     foreach (var answer in new[] { DialogResult.Yes, DialogResult.Yes, DialogResult.Yes })
                         Ui.Answers.Enqueue(answer);
-                    Connect(form, unit, false);
+                    Ui.Connect(form, unit, false);
                     var log = Ui.Control<TextBox>(form, "textBox_TabUpdate_Log");
                     Assert.True(Ui.Until(() => log.Text.Contains("Finished updating") && Ui.State(form) == "STANDBY", 60000), log.Text + string.Join("|", Ui.Messages));
                     Assert.StartsWith("There is a new update", Ui.Messages[0]);
@@ -165,7 +153,7 @@ namespace CT2ManagementTool.Tests
         /// <summary>Connects a unit with only the GSM option and waits for the module check the IMEI record starts.</summary>
         static void ConnectAndCheckGsm(frmMain form, Unit unit)
         {
-            Connect(form, unit);
+            Ui.Connect(form, unit);
             Ui.Control<TabControl>(form, "tabControl_MainForm").SelectedTab = Ui.Control<TabPage>(form, "tabPage_Update");
             var version = Ui.Control<TextBox>(form, "textBox_GsmPatchModuleVersion");
             Assert.True(Ui.Until(() => version.Text.Length > 0, 15000), "no module check");
@@ -212,7 +200,7 @@ namespace CT2ManagementTool.Tests
                     foreach (string step in new[] { "GSM;R", "GSM;T", "AT+CGMR", "AT+LFOTA?", "AT+LFOTA=0,600", "AT+LFOTA=1,600",
                                                     "<600 bytes patch data>", "AT+CRESET", "firmware A818B17A7670M7", "++++++" })
                         Assert.True(log.IndexOf(step) > 0, step + " missing: " + log);
-                    Connect(form, unit);
+                    Ui.Connect(form, unit);
                 }
                 finally
                 {

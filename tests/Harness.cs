@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -111,6 +112,20 @@ namespace CT2ManagementTool.Tests
             foreach (Form f in forms) yield return f;
         }
 
+        /// <summary>Selects the unit's entry on the dashboard once Connect can be clicked, clicks it and (wait) waits for CONNECTED.</summary>
+        public static void Connect(frmMain form, Unit unit, bool wait = true)
+        {
+            var devices = Control<ComboBox>(form, "comboBox_Dasboard_Devices");
+            var connect = Control<Button>(form, "button_Dasboard_Connect");
+            Func<object> entry = () => devices.Items.Cast<object>().FirstOrDefault(i => i.ToString().EndsWith("(" + unit.Port + ")"));
+            Assert.True(Until(() => entry() != null && connect.Enabled && State(form) == "STANDBY", 20000),
+                "unit not listed: " + string.Join("|", devices.Items.Cast<object>()));
+            devices.SelectedItem = entry();
+            connect.PerformClick();
+            Assert.True(!wait || Until(() => State(form) == "CONNECTED" && connect.Text == Properties.Resources.Disconnect),
+                State(form) + " " + string.Join("|", Messages) + unit.Log);
+        }
+
         public static string State(frmMain form) => Field(form, "processState").ToString();
 
         public static object Field(object o, string name) =>
@@ -118,14 +133,17 @@ namespace CT2ManagementTool.Tests
 
         public static T Control<T>(frmMain form, string name) => (T)Field(form, name);
 
-        /// <summary>Closes the window and, as the process's end would, its TCP listener.</summary>
+        /// <summary>Closes the window and then, as the process's end would, its TCP listener and any port still open.</summary>
         public static void Close(frmMain form)
         {
-            var info = (Ct2.ApplicationInfo)Field(form, "m_Ct2ApplicationInfo");
-            MyNetwork.StopTcpListener(ref info.portTcpListener);
             form.Close();
             form.Dispose();
             Application.DoEvents();
+            var info = (Ct2.ApplicationInfo)Field(form, "m_Ct2ApplicationInfo");
+            var listener = info.portTcpListener;
+            MyNetwork.StopTcpListener(ref info.portTcpListener);
+            listener?.Stop();
+            Ct2.Disconnect(ref info);
         }
     }
 }

@@ -24,12 +24,7 @@ namespace CT2ManagementTool.Tests
                 var form = Ui.Open();
                 try
                 {
-                    var devices = Ui.Control<ComboBox>(form, "comboBox_Dasboard_Devices");
-                    Func<object> entry = () => devices.Items.Cast<object>().FirstOrDefault(i => i.ToString().Contains("(" + unit.Port + ")"));
-                    Assert.True(Ui.Until(() => entry() != null), "unit not listed");
-                    devices.SelectedItem = entry();
-                    Click(form, "button_Dasboard_Connect");
-                    Assert.True(Ui.Until(() => Ui.State(form) == "CONNECTED"), "not connected: " + Ui.State(form));
+                    Ui.Connect(form, unit);
                     job(form, unit, dir);
                 }
                 finally

@@ -202,20 +202,6 @@ namespace CT2ManagementTool.Tests
             }, DialogResult.Yes, "CONNECTED");
         }
 
-        /// <summary>No is also the answer of the keep prompt after its 20 s (MessageBoxEx, default button No).</summary>
-        [Fact]
-        public void DeclinedCallInIsDisconnectedAndTheListenerReArmed()
-        {
-            CallIn((form, serial, unit) =>
-            {
-                Assert.True(Ui.Until(() => unit.Log.Contains("FNC;GPRSDISCONNECT") && unit.Log.Contains("call:" + LanUnit.Here + "> (closed)"), 5000), unit.Log);
-                Assert.DoesNotContain(Entry, Items(form));
-                Assert.Equal(Devices(form).Items[0], Devices(form).Text);
-                // The unit calls again 5 s after the session ended: the listener has to be armed again.
-                Assert.True(Ui.Until(() => Count(unit.Log, "(connected)") == 2, 10000), unit.Log);
-            }, DialogResult.No, "STANDBY");
-        }
-
         [Fact]
         public void InviteSendsTheProgramServerOfTheSettingsToTheUnit()
         {

@@ -578,12 +578,13 @@ namespace CT2ManagementTool
         private void dataGridView_LinkList_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
             var grid = (DataGridView)sender;
-            if ((grid.IsCurrentCellDirty == true || grid.IsCurrentCellInEditMode) && grid.CurrentRow != null) // Mono never sets IsCurrentCellDirty
+            // Mono never sets IsCurrentCellDirty; a null e comes from the Delete key, which has just emptied the cell.
+            if ((grid.IsCurrentCellDirty == true || grid.IsCurrentCellInEditMode || e == null) && grid.CurrentRow != null)
             {
                 if (!UpdateCt2Configuration(Ct2.CONFIG_PARAMETERS.CONFIG_PARAMETER_LL01T01 + grid.CurrentRow.Index, grid.CurrentRow))
                 {
                     grid.CancelEdit();
-                    e.Cancel = true; // Mono commits the edited value unless validation is cancelled
+                    if (e != null) e.Cancel = true; // Mono commits the edited value unless validation is cancelled
                 }
             }
         }

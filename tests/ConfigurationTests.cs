@@ -82,6 +82,18 @@ namespace CT2ManagementTool.Tests
             Assert.Equal(true, C<DataGridView>(form, "dataGridView_CASwitches").Rows[1].Cells[C<DataGridViewColumn>(form, "CASwitches_Column_CAS03").Index].FormattedValue);
         });
 
+        // B11: a link-list entry typed, then emptied with the Delete key, is written each time.
+        [Fact]
+        public void LinkListEntryTypedAndDeletedReachesTheUnit() => WithUnit((form, unit) =>
+        {
+            var cell = EditCell(form, "dataGridView_LinkList", 1, "LinkList_Column_PhoneNr_1", "3");
+            Assert.Contains("CFG;92;W;3;0;", unit.Log);
+            var grid = C<DataGridView>(form, "dataGridView_LinkList");
+            grid.CurrentCell = cell;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new KeyEventArgs(Keys.Delete) });
+            Assert.Contains("CFG;92;W;;0;", unit.Log);
+        });
+
         // B5: the unit refuses the transmitter row: the cell goes back to its old value and leaves edit mode.
         [Fact]
         public void RefusedWriteUndoesTheEdit() => WithUnit((form, unit) =>

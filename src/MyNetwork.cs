@@ -525,8 +525,9 @@ namespace CT2ManagementTool
                 m_FrmMain.SetConnectingThroughServer(false);
 
                 // tcpListener is null only if the failure came before AsyncState was read. In that
-                // case accepting stops.
-                if (tcpListener != null)
+                // case accepting stops, as it does for a listener that StopTcpListener closed
+                // (ObjectDisposedException): restarting that one would hold the port against the next start.
+                if (tcpListener != null && !(err is ObjectDisposedException))
                 {
                     // Start listening for new incoming TCP client connections
                     tcpListener.Start(1);

@@ -63,6 +63,8 @@ namespace CT2ManagementTool.Tests
         public static readonly List<string> Messages = new List<string>();
         /// <summary>What the next message boxes are answered with (OK when empty).</summary>
         public static readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
+        /// <summary>Boxes answered None: left open until they close themselves.</summary>
+        static readonly HashSet<Form> Unanswered = new HashSet<Form>();
         static System.Windows.Forms.Timer dialogs;
 
         /// <summary>Pumps the UI until the condition holds or the time is up.</summary>
@@ -100,10 +102,11 @@ namespace CT2ManagementTool.Tests
         {
             foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
             {
-                if (!f.Modal) continue;
+                if (!f.Modal || Unanswered.Contains(f)) continue;
                 FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 Messages.Add(text != null ? (string)text.GetValue(f) : f.Text);
-                f.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
+                DialogResult answer = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.OK;
+                if (answer == DialogResult.None) Unanswered.Add(f); else f.DialogResult = answer;
             }
         }
 

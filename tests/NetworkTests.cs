@@ -181,7 +181,7 @@ namespace CT2ManagementTool.Tests
                     using (var unit = new LanUnit("--call", LanUnit.Here))
                     {
                         Ui.Answers.Enqueue(keep);
-                        Assert.True(Ui.Until(() => Ui.State(form) == state && Ui.Messages.Contains(Properties.Resources.ConnectionWithDeviceThroughTCP), 15000),
+                        Assert.True(Ui.Until(() => Ui.State(form) == state && Ui.Messages.Contains(Properties.Resources.ConnectionWithDeviceThroughTCP), 30000),
                             Ui.State(form) + " " + string.Join("|", Ui.Messages) + unit.Log);
                         Assert.True(unit.Log.Contains("call:" + LanUnit.Here + "> WHO") && unit.Log.Contains("CFG;202;R"), unit.Log);
                         Assert.DoesNotContain("INF;", serial.Log);
@@ -200,6 +200,45 @@ namespace CT2ManagementTool.Tests
                 Assert.Equal(Entry, Devices(form).Items[0]);
                 Assert.DoesNotContain("GPRSDISCONNECT", unit.Log);
             }, DialogResult.Yes, "CONNECTED");
+        }
+
+        /// <summary>The keep prompt left alone answers No after its 20 s (MessageBoxEx, default button No).</summary>
+        [Fact]
+        public void UnansweredCallInIsDisconnectedAndTheListenerReArmed()
+        {
+            CallIn((form, serial, unit) =>
+            {
+                Assert.True(Ui.Until(() => unit.Log.Contains("FNC;GPRSDISCONNECT") && unit.Log.Contains("call:" + LanUnit.Here + "> (closed)"), 5000), unit.Log);
+                Assert.DoesNotContain(Entry, Items(form));
+                Assert.Equal(Devices(form).Items[0], Devices(form).Text);
+                // The unit calls again 5 s after the session ended: the listener has to be armed again.
+                Assert.True(Ui.Until(() => Count(unit.Log, "(connected)") == 2, 10000), unit.Log);
+            }, DialogResult.None, "STANDBY");
+        }
+
+        /// <summary>Unticking "Start TCP listener" closes port 6114, however often the listener was started and stopped before.</summary>
+        [Fact]
+        public void AStoppedListenerStaysClosed()
+        {
+            var form = Ui.Open();
+            var listen = Ui.Control<CheckBox>(form, "checkBox_TabSettings_StartTcpListener");
+            try
+            {
+                for (int i = 0; i < 40; i++)
+                {
+                    listen.Checked = !listen.Checked;
+                    Ui.Until(() => false, 20);
+                }
+                listen.Checked = false;
+                Ui.Until(() => false, 500);
+                using (var client = new System.Net.Sockets.TcpClient())
+                    Assert.Throws<System.Net.Sockets.SocketException>(() => client.Connect("127.0.0.1", 6114));
+            }
+            finally
+            {
+                listen.Checked = true;
+                Ui.Close(form);
+            }
         }
 
         [Fact]

@@ -36,10 +36,10 @@ namespace CT2ManagementTool.Tests
             return file;
         }
 
-        [Fact]
-        public void ProgramsACyacdOverTheHidBootloader()
+        /// <summary>Connects to a unit with a HID bootloader, picks a .cyacd for the chip id on the Program tab and clicks Program (Yes).</summary>
+        static void Program(uint siliconId, Action<frmMain, Unit> then)
         {
-            string file = Cyacd(0x2E123069, "V2.4.22");
+            string file = Cyacd(siliconId, "V2.4.22");
             using (var unit = new Unit("--hid", "0"))
             {
                 var form = Ui.Open();
@@ -49,16 +49,7 @@ namespace CT2ManagementTool.Tests
                     Ui.Control<TextBox>(form, "textBox_FirmwareFileLocation").Text = file;
                     Ui.Answers.Enqueue(DialogResult.Yes);
                     Click(form, "tabPage_Program", "button_TabProgram_FirmwareProgram");
-                    var state = Ui.Control<Label>(form, "label_TabProgram_FirmwareState");
-                    Assert.True(Ui.Until(() => state.Text == "Bootload successful", 20000), state.Text + " " + string.Join("|", Ui.Messages));
-                    Assert.Equal(100, Ui.Control<ProgressBar>(form, "progressBar_TabProgram_FirmwareProgram").Value);
-                    Assert.True(Ui.Until(() => Ui.State(form) == "STANDBY"));
-                    Assert.Contains("PROGRAM_ROW 0/2", unit.Log);
-                    Assert.Contains("application V2.4.22 starts", unit.Log);
-                    // The unit is found again on its serial port and reports the image's version.
-                    Ui.Connect(form, unit);
-                    var version = Ui.Control<TextBox>(form, "textBox_Dashboard_Version");
-                    Assert.True(Ui.Until(() => version.Text.Contains("Build 22"), 5000), version.Text);
+                    then(form, unit);
                 }
                 finally
                 {
@@ -69,31 +60,35 @@ namespace CT2ManagementTool.Tests
         }
 
         [Fact]
+        public void ProgramsACyacdOverTheHidBootloader()
+        {
+            Program(0x2E123069, (form, unit) =>
+            {
+                var state = Ui.Control<Label>(form, "label_TabProgram_FirmwareState");
+                Assert.True(Ui.Until(() => state.Text == "Bootload successful", 20000), state.Text + " " + string.Join("|", Ui.Messages));
+                Assert.Equal(100, Ui.Control<ProgressBar>(form, "progressBar_TabProgram_FirmwareProgram").Value);
+                Assert.True(Ui.Until(() => Ui.State(form) == "STANDBY"));
+                Assert.Contains("PROGRAM_ROW 0/2", unit.Log);
+                Assert.Contains("application V2.4.22 starts", unit.Log);
+                // The unit is found again on its serial port and reports the image's version.
+                Ui.Connect(form, unit);
+                var version = Ui.Control<TextBox>(form, "textBox_Dashboard_Version");
+                Assert.True(Ui.Until(() => version.Text.Contains("Build 22"), 5000), version.Text);
+            });
+        }
+
+        [Fact]
         public void AnImageForTheOtherChipIsRefused()
         {
-            string file = Cyacd(0x2E120069, "V2.4.22");
-            using (var unit = new Unit("--hid", "0"))
+            Program(0x2E120069, (form, unit) =>
             {
-                var form = Ui.Open();
-                try
-                {
-                    Ui.Connect(form, unit);
-                    Ui.Control<TextBox>(form, "textBox_FirmwareFileLocation").Text = file;
-                    Ui.Answers.Enqueue(DialogResult.Yes);
-                    Click(form, "tabPage_Program", "button_TabProgram_FirmwareProgram");
-                    // CYRET_ERR_DEVICE (6) passes the program's security mask test (code & 4).
-                    Assert.True(Ui.Until(() => Ui.Messages.Count > 1, 20000), string.Join("|", Ui.Messages));
-                    Assert.Equal(" Program failed! Check security key", Ui.Messages[1]);
-                    Assert.True(Ui.Until(() => Ui.State(form) == "STANDBY"));
-                    Assert.Contains("ENTER_BOOTLOADER", unit.Log);
-                    Assert.DoesNotContain("PROGRAM_ROW", unit.Log);
-                }
-                finally
-                {
-                    Ui.Close(form);
-                    File.Delete(file);
-                }
-            }
+                // CYRET_ERR_DEVICE (6) passes the program's security mask test (code & 4).
+                Assert.True(Ui.Until(() => Ui.Messages.Count > 1, 20000), string.Join("|", Ui.Messages));
+                Assert.Equal(" Program failed! Check security key", Ui.Messages[1]);
+                Assert.True(Ui.Until(() => Ui.State(form) == "STANDBY"));
+                Assert.Contains("ENTER_BOOTLOADER", unit.Log);
+                Assert.DoesNotContain("PROGRAM_ROW", unit.Log);
+            });
         }
 
         [Fact]

@@ -678,7 +678,7 @@ namespace CT2ManagementTool
                 foreach (DataGridViewRow row in dataGridView_Transmitters.Rows)
                 {
                     row.Cells[Transmitters_Column_Code.Index].Value = "";
-                    UpdateCt2Configuration((Ct2.CONFIG_PARAMETERS)(126 + row.Index), dataGridView_Transmitters.CurrentRow,
+                    UpdateCt2Configuration((Ct2.CONFIG_PARAMETERS)(126 + row.Index), row,
                         null);
                 }
                 ReadAndShowCt2Configuration(Ct2.Catagory.TRANSMITTERS);

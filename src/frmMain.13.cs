@@ -240,7 +240,7 @@ namespace CT2ManagementTool
                 {
                     row.Cells[this.Destinations_Column_PhoneNumber.Index].Value = "";
                     row.Cells[this.Destinations_Column_IpAddress.Index].Value = "";
-                    this.UpdateCt2Configuration(Ct2.CONFIG_PARAMETERS.CONFIG_DESTINATION_1_TELEPHONENUMBER + row.Index, this.dataGridView_Destinations.CurrentRow, null);
+                    this.UpdateCt2Configuration(Ct2.CONFIG_PARAMETERS.CONFIG_DESTINATION_1_TELEPHONENUMBER + row.Index, row, null);
                 }
 
                 this.ReadAndShowCt2Configuration(Ct2.Catagory.DESTINATIONS);

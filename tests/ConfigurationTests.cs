@@ -129,6 +129,27 @@ namespace CT2ManagementTool.Tests
             Assert.Equal("", C<DataGridView>(form, "dataGridView_Destinations").Rows[1].Cells[C<DataGridViewColumn>(form, "Destinations_Column_PhoneNumber").Index].FormattedValue);
         });
 
+        // B8, B10: "Remove all" with a later row selected blanks every transmitter code and every destination's number and IP on the unit,
+        // and each row keeps its own other fields.
+        [Fact]
+        public void RemoveAllBlanksEveryRowAndKeepsItsOwnFields() => WithUnit((form, unit) =>
+        {
+            EditCell(form, "dataGridView_Transmitters", 0, "Transmitters_Column_Text", "Kitchen");
+            EditCell(form, "dataGridView_Transmitters", 2, "Transmitters_Column_Code", "00A1B204");
+            EditCell(form, "dataGridView_Transmitters", 2, "Transmitters_Column_Text", "Hall");
+            Ui.Answers.Enqueue(DialogResult.OK);
+            C<Button>(form, "button_TabTransmitters_ClearAll").PerformClick();
+            Assert.Equal(new[] { "", "Kitchen" }, new[] { Row(form, 126)[3], Row(form, 126)[6] });
+            Assert.Equal(new[] { "", "Hall" }, new[] { Row(form, 128)[3], Row(form, 128)[6] });
+
+            EditCell(form, "dataGridView_Destinations", 1, "Destinations_Column_IpAddress", "10.0.0.5");
+            EditCell(form, "dataGridView_Destinations", 1, "Destinations_Column_IpPortNumber", "5000");
+            Ui.Answers.Enqueue(DialogResult.OK);
+            C<Button>(form, "button_TabDestinations_PhonenumbersRemoveAll").PerformClick();
+            Assert.Equal(new[] { "", "", "0" }, Row(form, 158).Skip(3).Take(3));
+            Assert.Equal(new[] { "", "", "5000" }, Row(form, 159).Skip(3).Take(3));
+        });
+
         // B15: the address code is written on Enter and shown on the dashboard; typing alone writes nothing.
         [Fact]
         public void SystemTextFieldIsWrittenOnEnter() => WithUnit((form, unit) =>

@@ -200,12 +200,19 @@ namespace CT2ManagementTool
             }
         }
 
+        private Font debugFontOwned;
+
         private void numericUpDown_DebugFontSize_ValueChanged(object sender, EventArgs e)
         {
             // Divides the spinner back into points, so 95 gives 9.5 pt. The family is always
             // Microsoft Sans Serif, whatever the list used before.
             Font debugRegular = new Font("Microsoft Sans Serif", (float)numericUpDown_DebugFontSize.Value / 10, FontStyle.Regular);
             listBox_DebugRawDataView.Font = debugRegular;
+            if (debugFontOwned != null)
+            {
+                debugFontOwned.Dispose();
+            }
+            debugFontOwned = debugRegular;
         }
 
         public void frmDebugRawData_Disposed(object sender, EventArgs e)

@@ -184,7 +184,7 @@ namespace CT2ManagementTool
                                         break;
                                 }
 
-                                radioButton_TabDebug_SupplyMainsConnected.Checked = (Convert.ToDouble(buffer[4], Ct2.Ct2Culture) >= 4.5);
+                                radioButton_TabDebug_SupplyMainsConnected.Checked = ((Convert.ToDouble(buffer[4], Ct2.Ct2Culture) / 1000d) >= 4.5);
                             }
                             break;
 

@@ -363,10 +363,9 @@ namespace CT2ManagementTool
                     {
                         if (strToken[0] == Resources.appType_CT2 || strToken[0] == Resources.appType_CT2MST || strToken[0] == Resources.appType_CT2SLV || strToken[0] == Resources.appType_CT2VGW)
                         {
-                            // Field 3 is read without a length check; a matching type with fewer
-                            // than four fields throws before RemoveAt, so that message stays at
-                            // the head and the next call meets it again.
-                            if (strToken[3] == "DBG")
+                            // Field 3 is read only when present; a matching type with fewer than
+                            // four fields is removed like any other message.
+                            if (strToken.Length > 3 && strToken[3] == "DBG")
                             {
                                 // With a matching type, a message t;a;b;DBG;x;y yields the tokens
                                 // DBG, x, y.
@@ -692,9 +691,9 @@ namespace CT2ManagementTool
                     m_SpeechVersionId = strToken[5];
                 }
 
-                // The message reads fields 4 and 5 directly, so with showResult true the first
-                // line needs six fields or the indexing throws.
-                if (showResult == true)
+                // The message reads fields 4 and 5 directly, so it is shown only when the first
+                // line has six fields.
+                if (showResult == true && strToken.Length >= 6)
                 {
                     MessageBox.Show(m_NumOfPhrases.ToString(CultureInfo.InvariantCulture) + Resources._Speech_phrases_loaded + "\r\n"
                         + Resources.Language + Ct2.SPEECH_LANGUAGES[Convert.ToByte(strToken[4], Ct2.Ct2Culture)] + "\r\n"

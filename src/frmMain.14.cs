@@ -616,9 +616,12 @@ namespace CT2ManagementTool
                             //*** GEN;ALL;R;0000 (Read all general configuration)
                             string[] lineContents = line.Split('=');
                             // Every line must contain an '=' and at least three ';'-separated
-                            // fields. Fewer fields make these index accesses throw before the
-                            // Length check is evaluated.
-                            string[] lineParameters = lineContents[1].Split(';');
+                            // fields. Lines that do not are skipped and nothing is sent for them.
+                            string[] lineParameters = (lineContents.Length == 2) ? lineContents[1].Split(';') : new string[0];
+                            if (lineParameters.Length < 3)
+                            {
+                                continue;
+                            }
                             // The third field is the access mode. Forcing it to "W" turns a stored
                             // read entry into a write, so "GEN;ALL;R;0000" is sent as
                             // "GEN;ALL;W;0000".

@@ -172,7 +172,7 @@ namespace CT2ManagementTool.Tests
                 Assert.True(Ui.Until(() => Ui.Control<Button>(form, "button_Dasboard_SaveConfiguration").Enabled)); // the next tick enables it
                 Ui.Control<TabControl>(form, "tabControl_MainForm").SelectedTab = Ui.Control<TabPage>(form, "tabPage_Program");
                 string file = Path.Combine(dir, "site.ccf");
-                File.WriteAllText(file, "[HEADER]\r\nSerial=1\r\n[CONFIG]\r\n5=CFG;5;R;Fire\r\n12=CFG;12;R;10.1.2.3\r\n");
+                File.WriteAllText(file, "[HEADER]\r\nSerial=1\r\n[CONFIG]\r\n5=CFG;5;R;Fire\r\n7=CFG;7\r\n12=CFG;12;R;10.1.2.3\r\n");
                 Ui.Control<TextBox>(form, "textBox_ConfigFileLocation").Text = file;
                 Assert.Equal(file, Global(form, Resources.ini_ConfigFile));
                 Ui.Control<CheckBox>(form, "checkBox_TabProgram_AutoConfigDoAddressCode").Checked = true;
@@ -183,6 +183,7 @@ namespace CT2ManagementTool.Tests
                 string log = unit.Log;
                 Assert.True(log.IndexOf("CFG;5;W;Fire") > 0 && log.IndexOf("CFG;5;W;Fire") < log.IndexOf("CFG;12;W;10.1.2.3"), log);
                 Assert.Contains("CFG;2;W;0042", log);
+                Assert.DoesNotContain("CFG;7;W", log); // its line has too few fields and is skipped
                 Assert.Equal(new[] { "Fire", "10.1.2.3", "0042" }, new[] { Rows(form)[5][3], Rows(form)[12][3], Rows(form)[2][3] });
                 Assert.Equal("0042", Ui.Control<TextBox>(form, "textBox_SystemAddressCode").Text);
             });

@@ -224,7 +224,7 @@ namespace CT2ManagementTool
                     byte[] buffer = new byte[stream.Length];
                     stream.Read(buffer, 0, buffer.Length);
                     byte[] inputData = new byte[buffer.Length / 2];
-                    for (int j = 0; j < buffer.Length; j += 2)
+                    for (int j = 0; j + 1 < buffer.Length; j += 2)
                     {
                         byte sample = this.LinearToMuLawSample((short)((buffer[j + 1] << 8) | buffer[j]));
                         inputData[j / 2] = sample;
@@ -237,6 +237,7 @@ namespace CT2ManagementTool
                     stream.Read(buffer2, 0, buffer2.Length);
                     this.m_SpeechData = Ct2.Bin2IntelHexConverter(buffer2, buffer2.Length, 0x20);
                 }
+                stream.Close();
                 if (this.CheckUserSpeechData())
                 {
                     Ct2.SendAndWaitForResponse(ref this.m_Ct2ApplicationInfo, Ct2.cmdCt2FunctionSpeechUploadUserSpeechData(), "FNC", ref this.m_SpeechResponses, this.GLOBAL_SETTINGS_FILE, false);

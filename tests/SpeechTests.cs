@@ -111,7 +111,7 @@ namespace CT2ManagementTool.Tests
             Connected((form, unit, dir) =>
             {
                 string raw = Path.Combine(dir, "in.raw");
-                File.WriteAllBytes(raw, Enumerable.Range(0, 800).SelectMany(i => BitConverter.GetBytes(samples[i % 8])).ToArray());
+                File.WriteAllBytes(raw, Enumerable.Range(0, 800).SelectMany(i => BitConverter.GetBytes(samples[i % 8])).Concat(new byte[] { 7 }).ToArray()); // a lone last byte is no sample
                 Show(form, "tabPage_System");
                 AcceptWhenShown(Ui.Control<OpenFileDialog>(form, "openConfigurationFileDialog"), raw);
                 Click(form, "button_TabSystem_UserSpeechImportRawData");

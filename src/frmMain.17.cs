@@ -409,19 +409,17 @@ namespace CT2ManagementTool
         /// </summary>
         private void textBox_SystemLoggingServerInterval_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Does nothing unless the System tab is visible and this box has focus. This keeps the
-            // handler from writing to the grid while the tab is hidden.
-            if (!tabPage_System.Visible || !textBox_SystemLoggingServerInterval.Focused)
+            // Does nothing unless the System tab is visible, this box has focus and the key is
+            // Enter. This keeps the handler from writing to the grid while the tab is hidden.
+            if (!tabPage_System.Visible || !textBox_SystemLoggingServerInterval.Focused || e.KeyChar != '\r')
             {
                 return;
             }
 
             try
             {
-                // KeyPress fires before the typed character reaches Text. On an ordinary keystroke
-                // the staged value therefore lacks that character, and the Enter or Leave pass
-                // stages the full text. Row 29 is a fixed index, so the grid needs at least 30
-                // rows.
+                // Only the Enter or Leave pass gets here, so the full text is staged. Row 29 is a
+                // fixed index, so the grid needs at least 30 rows.
                 dataGridView_CCValues.Rows[29].Cells[CCValues_Column_Value.Index].Value = textBox_SystemLoggingServerInterval.Text;
                 // The Boolean result is not used here; only an exception reverts the text.
                 UpdateCt2Configuration(Ct2.CONFIG_PARAMETERS.CONFIG_CCVALUES_HIGH, null, null);

@@ -213,7 +213,7 @@ namespace CT2ManagementTool
 									}
 
 									// Trim CR
-									RxString = (RxString ?? "").Trim(new char[] { '\n' });
+									RxString = (RxString ?? "").Trim(new char[] { '\r', '\n' });
 
 									// Add in log window
 									textBox_GsmPatchProgressLogging.AppendText("\r\n" + RxString);

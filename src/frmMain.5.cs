@@ -60,6 +60,7 @@ namespace CT2ManagementTool
                 Thread.Sleep(TIMER_INTERVAL_LONG);
                 System.Diagnostics.Process.Start(Application.ExecutablePath);
                 Close();
+                return;
             }
             // Everything from here to the broadcast handling is guarded. An exception from any
             // state, including the `ArgumentOutOfRangeException` thrown for an unknown state, goes
@@ -1022,6 +1023,7 @@ namespace CT2ManagementTool
                                                  MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
                         {
                             Chosen_File_Cyacd = textBox_FirmwareFileLocation.Text;
+                            Cyacd_found = false;
                             if (File.Exists(Chosen_File_Cyacd))
                             {
                                 // The step count for progress is the file's line count minus one.
@@ -1030,9 +1032,8 @@ namespace CT2ManagementTool
                                 // an infinite step size.
                                 Cyacd_lines = File.ReadAllLines(Chosen_File_Cyacd).Length - 1;
                                 progressBarStepSize = 100.0 / Cyacd_lines;
-                                // `Cyacd_found` is a field, and this case only ever sets it to
-                                // true. A missing file here therefore leaves whatever value an
-                                // earlier run left.
+                                // `Cyacd_found` is a field. It is cleared before the check above,
+                                // so a missing file here leaves it false.
                                 Cyacd_found = true;
                             }
                             // Only a unit connected through a serial port is warm-reset first. Its
@@ -1084,6 +1085,7 @@ namespace CT2ManagementTool
                                 USBDeviceList usbDevices1 = new USBDeviceList(CyConst.DEVICES_HID);
                                 CyHidDevice myHidDevice1 = usbDevices1[0] as CyHidDevice;
                                 myHidDevice1.ReadInput();
+                                usbDevices1.Dispose();
 
                                 //NB need to remove first two bytes from security key if not 0x000000000000
                                 if (hex == 0)
@@ -1234,6 +1236,7 @@ namespace CT2ManagementTool
                                     textBox_FirmwareFileLocation.BackColor = Ct2.BACKGROUND_COLOR_USING;
                                     textBox_FirmwareFileLocation.Refresh();
                                     Chosen_File_Cyacd = textBox_FirmwareFileLocation.Text;
+                                    Cyacd_found = false;
                                     if (File.Exists(Chosen_File_Cyacd))
                                     {
                                         Cyacd_lines = File.ReadAllLines(Chosen_File_Cyacd).Length - 1;
@@ -1252,6 +1255,7 @@ namespace CT2ManagementTool
                                     USBDeviceList usbDevices = new USBDeviceList(CyConst.DEVICES_HID);
                                     CyHidDevice myHidDevice = usbDevices[0] as CyHidDevice;
                                     myHidDevice.ReadInput();
+                                    usbDevices.Dispose();
                                     //NB need to remove first two bytes from security key if not 0x0000000000
                                     if (hex == 0)
                                     {
@@ -1612,10 +1616,10 @@ namespace CT2ManagementTool
                                             Directory.CreateDirectory(textBox_Dasboard_StorageLocation.Text + Properties.Resources.strBackslash + Properties.Resources.dir_AutoSave);
                                         }
                                         // Info and configuration are read again, and the result is
-                                        // stored in `setConfigDone`. The block below is in plain
-                                        // braces with no condition, so the file is written even
-                                        // when a read failed.
+                                        // stored in `setConfigDone`. The file below is written only
+                                        // when both reads succeeded.
                                         setConfigDone = ReadAndShowCt2Info() && ReadAndShowCt2Configuration(Ct2.Catagory.ALL);
+                                        if (setConfigDone)
                                         {
                                             // The name holds the type, serial, address code and
                                             // friendly name, with spaces turned into
@@ -1626,7 +1630,7 @@ namespace CT2ManagementTool
                                                                         m_Ct2ApplicationInfo.appType +
                                                                         m_Ct2ApplicationInfo.appSerial + Properties.Resources.strUnderscore +
                                                                         textBox_SystemAddressCode.Text + Properties.Resources.strUnderscore +
-                                                                        textBox_SystemFriendlyName.Text.Replace(' ', Properties.Resources.chrUnderscore) +
+                                                                        textBox_SystemFriendlyName.Text.Replace(' ', Properties.Resources.chrUnderscore).Replace('/', '-').Replace('\\', '-') +
                                                                         Properties.Resources.ext_ccf;
                                             label_TabProgram_AutoConfigState.Text = Properties.Resources.Saving_configuration_for_devic + m_Ct2ApplicationInfo.appType + m_Ct2ApplicationInfo.appSerial + Properties.Resources.strDotDotDot;
                                             label_TabProgram_AutoConfigState.Refresh();
@@ -1803,6 +1807,7 @@ namespace CT2ManagementTool
                                             usbDevices = new USBDeviceList(CyConst.DEVICES_HID);
                                             myHidDevice = usbDevices[0] as CyHidDevice;
                                             myHidDevice.ReadInput();
+                                            usbDevices.Dispose();
                                             //NB need to remove first two bytes from security key if not 0x000000000000
                                             if (hex == 0)
                                             {
@@ -2113,6 +2118,7 @@ namespace CT2ManagementTool
                                                         x2_usbDevices = new USBDeviceList(CyConst.DEVICES_HID);
                                                         x2_myHidDevice = x2_usbDevices[0] as CyHidDevice;
                                                         x2_myHidDevice.ReadInput();
+                                                        x2_usbDevices.Dispose();
                                                         // Same key handling as in the other flashing paths:
                                                         // a zero value sends null, any other value is moved
                                                         // left by two bytes.
@@ -2467,7 +2473,11 @@ namespace CT2ManagementTool
                                                                         progressBar_TabUpdate_DeviceProgress.Refresh();
                                                                     }
                                                                     String[] configKeyValuePair = config_key.Split(new char[] { '=' });
-                                                                    String[] thisConfig = configKeyValuePair[1].Split(new char[] { ';' });
+                                                                    String[] thisConfig = (configKeyValuePair.Length == 2) ? configKeyValuePair[1].Split(new char[] { ';' }) : new String[0];
+                                                                    if (thisConfig.Length < 3)
+                                                                    {
+                                                                        continue;
+                                                                    }
                                                                     thisConfig[2] = "W";
                                                                     String fixedCommand = String.Join(Properties.Resources.strSemiColon, thisConfig);
                                                                     if ((configKeyValuePair.Length == 2) && (Ct2.SendAndWaitForResponse(ref m_Ct2ApplicationInfo, fixedCommand, thisConfig[0], ref m_SpeechResponses, GLOBAL_SETTINGS_FILE, true) == 0))
@@ -2511,11 +2521,11 @@ namespace CT2ManagementTool
                                                                 // with `strSemiUpdateSemi`.
                                                                 response = null;
                                                                 Ct2.SendAndWaitForResponse(ref m_Ct2ApplicationInfo, Ct2.cmdCt2ConfigParameter(Ct2.CONFIG_PARAMETERS.CONFIG_ADDRESCODE), null, ref response, null, false);
-                                                                File.AppendAllText(textBox_Dasboard_StorageLocation.Text + Properties.Resources.strBackslash + Properties.Resources.fileName_Ct2UpdateReportCsv,
+                                                                try { File.AppendAllText(textBox_Dasboard_StorageLocation.Text + Properties.Resources.strBackslash + Properties.Resources.fileName_Ct2UpdateReportCsv,
                                                                 timeStamp + Properties.Resources.strSemiUpdateSemi +
                                                                 m_Ct2ApplicationInfo.appSerial + Properties.Resources.strSemiColon + m_Ct2ApplicationInfo.appType + Properties.Resources.strSemiColon + m_Ct2ApplicationInfo.appVersion + Properties.Resources.strSemiColon +
                                                                 response[3] + Properties.Resources.strSemiColon +
-                                                                m_Ct2ApplicationInfo.appFriendlyname + Properties.Resources.strSemiColon + hardware + "\r\n");
+                                                                m_Ct2ApplicationInfo.appFriendlyname + Properties.Resources.strSemiColon + hardware + "\r\n"); } catch { }
                                                         }
                                                     }
                                                 }
@@ -2548,8 +2558,8 @@ namespace CT2ManagementTool
                                             UpdateLog(myDevice + Properties.Resources.strOpenHook + myPortNameNow + Properties.Resources.strCloseHook + Properties.Resources.strColon + Properties.Resources.strSpace + Properties.Resources.Waiting_on_reconnect, true);
                                             // Up to 60 tries are made, each followed by a
                                             // `TIMER_INTERVAL_LONG` delay. Every try connects to
-                                            // the port the unit was first listed on, not the port
-                                            // it may have moved to.
+                                            // the port the unit was last found on, or the port it
+                                            // was first listed on when it was not found again.
                                             int time = 60;
                                             DeviceReconnected = false;
                                             while (!DeviceReconnected && (time > 0))
@@ -2571,7 +2581,7 @@ namespace CT2ManagementTool
                                                 // replacing the object that was closed and disposed
                                                 // just above.
                                                 m_Ct2ApplicationInfo.portSerialPort = new SerialPort();
-                                                ct2 = Ct2.Connect(myPortNameStarted, ref m_Ct2ApplicationInfo, true, GLOBAL_SETTINGS_FILE);
+                                                ct2 = Ct2.Connect(myPortNameNow ?? myPortNameStarted, ref m_Ct2ApplicationInfo, true, GLOBAL_SETTINGS_FILE);
                                                 if (ct2 == Ct2.Type.CT2STD || ct2 == Ct2.Type.CT2VGW || ct2 == Ct2.Type.CT2MST || ct2 == Ct2.Type.CT2SLV)
                                                 {
                                                     Ct2.Ct2Info ct2_info_update = Ct2.Identify(ref m_Ct2ApplicationInfo, GLOBAL_SETTINGS_FILE);

@@ -481,15 +481,16 @@ namespace CT2ManagementTool
         {
             // The dialog opens on the folder currently in the text box, and a chosen folder goes
             // through the same check and save as a typed one; Cancel changes nothing.
-            FolderBrowserDialog dialog = new FolderBrowserDialog
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog
             {
                 SelectedPath = textBox_Dasboard_StorageLocation.Text
-            };
-
-            if (dialog.ShowDialog() == DialogResult.OK)
+            })
             {
-                textBox_Dasboard_StorageLocation.Text = dialog.SelectedPath;
-                ValidateSelectedPath();
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    textBox_Dasboard_StorageLocation.Text = dialog.SelectedPath;
+                    ValidateSelectedPath();
+                }
             }
         }
 

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace CT2ManagementTool.Tests
 {
-    /// <summary>Configuration files (.ccf) and the storage folder: jobs A8, A15-A18 and P3 against the emulator.</summary>
+    /// <summary>Configuration files (.ccf) and the storage folder, against the emulator.</summary>
     public class ConfigFileTests
     {
         /// <summary>
@@ -82,10 +82,10 @@ namespace CT2ManagementTool.Tests
                 Ui.Control<TextBox>(form, "textBox_Dasboard_StorageLocation").Text = dir;
                 Ui.Connect(form, unit);
                 Assert.True(Ui.Until(() => Ui.Control<Button>(form, "button_Dasboard_SaveConfiguration").Enabled)); // the next tick enables it
-                // A8: the backup made on connect, named after the unit.
+                // The backup made on connect, named after the unit.
                 Assert.Single(Directory.GetFiles(Path.Combine(dir, "Backup"), "CT212345678_1234_Emulated_unit_*_.bak.ccf"));
 
-                // A18: saved under the name the dialog proposes, with the unit's identity as the header.
+                // Saved under the name the dialog proposes, with the unit's identity as the header.
                 Accept(Ui.Control<Button>(form, "button_Dasboard_SaveConfiguration"));
                 string file = Path.Combine(dir, "CT212345678 - Emulated unit.ccf");
                 var ccf = new drvIniFile(file);
@@ -94,7 +94,7 @@ namespace CT2ManagementTool.Tests
                 Assert.Equal(203, ccf.IniReadKeyValuePairs(Resources.ini_CONFIG).Length);
                 Assert.Equal("INF;3;12345678", ccf.IniReadValue(Resources.ini_INFO, "3"));
 
-                // The file is changed, then selected (A16) and loaded into the unit (A17).
+                // The file is changed, then selected and loaded into the unit.
                 ccf.IniWriteValue(Resources.ini_CONFIG, "5", "CFG;5;R;Help needed");
                 ccf.IniWriteValue(Resources.ini_CONFIG, "12", "CFG;12;R;10.0.0.7");
                 Ui.Control<OpenFileDialog>(form, "openConfigurationFileDialog").FileName = file;

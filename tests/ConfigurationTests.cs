@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CT2ManagementTool.Tests
 {
-    /// <summary>Editing the unit's configuration through the tabs (jobs B1-B19, B22): each confirmed edit is one CFG write.</summary>
+    /// <summary>Editing the unit's configuration through the tabs: each confirmed edit is one CFG write.</summary>
     public class ConfigurationTests
     {
         static T C<T>(frmMain form, string name) => Ui.Control<T>(form, name);
@@ -63,7 +63,7 @@ namespace CT2ManagementTool.Tests
             }
         }
 
-        // B2, B3: a CC value (row 1; rows hidden for this unit take no edit) and a CA switch go to the unit as one write each and come back on the next connection.
+        // A CC value (row 1; rows hidden for this unit take no edit) and a CA switch go to the unit as one write each and come back on the next connection.
         [Fact]
         public void GridEditReachesTheUnitAndIsReadBack() => WithUnit((form, unit) =>
         {
@@ -82,7 +82,7 @@ namespace CT2ManagementTool.Tests
             Assert.Equal(true, C<DataGridView>(form, "dataGridView_CASwitches").Rows[1].Cells[C<DataGridViewColumn>(form, "CASwitches_Column_CAS03").Index].FormattedValue);
         });
 
-        // B11: a link-list entry typed, then emptied with the Delete key, is written each time.
+        // A link-list entry typed, then emptied with the Delete key, is written each time.
         [Fact]
         public void LinkListEntryTypedAndDeletedReachesTheUnit() => WithUnit((form, unit) =>
         {
@@ -94,7 +94,7 @@ namespace CT2ManagementTool.Tests
             Assert.Contains("CFG;92;W;;0;", unit.Log);
         });
 
-        // B5: the unit refuses the transmitter row: the cell goes back to its old value and leaves edit mode.
+        // The unit refuses the transmitter row: the cell goes back to its old value and leaves edit mode.
         [Fact]
         public void RefusedWriteUndoesTheEdit() => WithUnit((form, unit) =>
         {
@@ -104,7 +104,7 @@ namespace CT2ManagementTool.Tests
             Assert.False(cell.IsInEditMode);
         }, "--refuse-writes", "126");
 
-        // B6: in learn mode the unit's report of a new transmitter fills the transmitter panel and the grid.
+        // In learn mode the unit's report of a new transmitter fills the transmitter panel and the grid.
         [Fact]
         public void LearnModeShowsTheTransmitterReport() => WithUnit((form, unit) =>
         {
@@ -116,7 +116,7 @@ namespace CT2ManagementTool.Tests
             Assert.Equal("00A1B201", C<DataGridView>(form, "dataGridView_Transmitters").Rows[0].Cells[C<DataGridViewColumn>(form, "Transmitters_Column_Code").Index].FormattedValue);
         });
 
-        // B9, B10: a destination entered in the grid, then removed with the Remove button (confirmed): the unit's row is cleared.
+        // A destination entered in the grid, then removed with the Remove button (confirmed): the unit's row is cleared.
         [Fact]
         public void RemovingADestinationClearsItOnTheUnit() => WithUnit((form, unit) =>
         {
@@ -129,7 +129,7 @@ namespace CT2ManagementTool.Tests
             Assert.Equal("", C<DataGridView>(form, "dataGridView_Destinations").Rows[1].Cells[C<DataGridViewColumn>(form, "Destinations_Column_PhoneNumber").Index].FormattedValue);
         });
 
-        // B8, B10: "Remove all" with a later row selected blanks every transmitter code and every destination's number and IP on the unit,
+        // "Remove all" with a later row selected blanks every transmitter code and every destination's number and IP on the unit,
         // and each row keeps its own other fields.
         [Fact]
         public void RemoveAllBlanksEveryRowAndKeepsItsOwnFields() => WithUnit((form, unit) =>
@@ -150,7 +150,7 @@ namespace CT2ManagementTool.Tests
             Assert.Equal(new[] { "", "", "5000" }, Row(form, 159).Skip(3).Take(3));
         });
 
-        // B15: the address code is written on Enter and shown on the dashboard; typing alone writes nothing.
+        // The address code is written on Enter and shown on the dashboard; typing alone writes nothing.
         [Fact]
         public void SystemTextFieldIsWrittenOnEnter() => WithUnit((form, unit) =>
         {
@@ -163,7 +163,7 @@ namespace CT2ManagementTool.Tests
             Assert.Equal("0042", C<TextBox>(form, "textBox_Dashboard_AddressCode").Text);
         });
 
-        // B22: on a CT2VGW the SIP PBX address is written on Enter.
+        // On a CT2VGW the SIP PBX address is written on Enter.
         [Fact]
         public void SipFieldIsWrittenOnEnterOnAGateway() => WithUnit((form, unit) =>
         {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace CT2ManagementTool.Tests
 {
-    /// <summary>Dashboard jobs: find a unit, connect, see it, disconnect, and the dashboard buttons (jobs A1-A7, A10, A12-A14, A22).</summary>
+    /// <summary>Dashboard jobs: find a unit, connect, see it, disconnect, and the dashboard buttons.</summary>
     public class ConnectTests
     {
         static T C<T>(frmMain form, string name) => Ui.Control<T>(form, name);
@@ -54,7 +54,7 @@ namespace CT2ManagementTool.Tests
             return Ui.State(form) == "STANDBY" && connect.Text == Resources.txt_Connect && connect.Enabled;
         }
 
-        // A1, A2, A4: the unit is listed, Connect reads its info and configuration rows into the window.
+        // The unit is listed, Connect reads its info and configuration rows into the window.
         [Fact]
         public void ConnectReadsTheUnitIntoTheWindow()
         {
@@ -79,7 +79,7 @@ namespace CT2ManagementTool.Tests
             }
         }
 
-        // A1 d, A2 d: a unit that does not answer is not listed; connecting to its port anyway ends in STANDBY, no exception.
+        // A unit that does not answer is not listed; connecting to its port anyway ends in STANDBY, no exception.
         [Fact]
         public void SilentUnitLeavesTheWindowInStandby()
         {
@@ -103,7 +103,7 @@ namespace CT2ManagementTool.Tests
             }
         }
 
-        // A5: the unit's DSH records (supply, battery, charger, GSM, VoIP) show on the dashboard.
+        // The unit's DSH records (supply, battery, charger, GSM, VoIP) show on the dashboard.
         [Fact]
         public void DashboardShowsTheUnitsRecords()
         {
@@ -126,7 +126,7 @@ namespace CT2ManagementTool.Tests
             }
         }
 
-        // A3, A22: Disconnect closes the port and returns to STANDBY; closing the window (FormClosing) releases the port.
+        // Disconnect closes the port and returns to STANDBY; closing the window (FormClosing) releases the port.
         [Fact]
         public void DisconnectAndCloseReleaseThePort()
         {
@@ -150,7 +150,7 @@ namespace CT2ManagementTool.Tests
             }
         }
 
-        // A10: a unit that stops answering (unplugged) is noticed by the alive check and the window returns to STANDBY.
+        // A unit that stops answering (unplugged) is noticed by the alive check and the window returns to STANDBY.
         [Fact]
         public void LostUnitIsNoticed()
         {
@@ -165,7 +165,7 @@ namespace CT2ManagementTool.Tests
             finally { unit.Dispose(); Ui.Close(form); }
         }
 
-        // A6: the window follows the unit's type and hardware options.
+        // The window follows the unit's type and hardware options.
         [Theory]
         [InlineData("CT2", "2.4.21", "255", true, true)]
         [InlineData("CT2SLV", "2.3.600", "255", false, false)]
@@ -188,7 +188,7 @@ namespace CT2ManagementTool.Tests
             }
         }
 
-        // A7: a unit whose configuration is locked (CC switch 45) shows the lock warning in the title.
+        // A unit whose configuration is locked (CC switch 45) shows the lock warning in the title.
         [Fact]
         public void LockedUnitShowsTheWarning()
         {
@@ -203,7 +203,7 @@ namespace CT2ManagementTool.Tests
             }
         }
 
-        // A12, A14, A13: Identify, Cancel alarm and Reset reach the unit; after the reset the unit is found again.
+        // Identify, Cancel alarm and Reset reach the unit; after the reset the unit is found again.
         [Fact]
         public void DashboardButtonsReachTheUnit()
         {

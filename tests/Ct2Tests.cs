@@ -9,7 +9,7 @@ using R = CT2ManagementTool.Properties.Resources;
 
 namespace CT2ManagementTool.Tests
 {
-    /// <summary>Issue 3: the Ct2 layer as the program calls it, against the unit emulator on a pty.</summary>
+    /// <summary>The Ct2 layer as the program calls it, against the unit emulator on a pty.</summary>
     public class Ct2Tests
     {
         static readonly drvIniFile Ini = new drvIniFile(Path.Combine(Path.GetTempPath(), "ct2tests.ini"));

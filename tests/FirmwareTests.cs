@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CT2ManagementTool.Tests
 {
-    /// <summary>Firmware over the HID bootloader (P2), the Update tab (U1-U8) and the update offer (A9), against the emulator.</summary>
+    /// <summary>Firmware over the HID bootloader, the Update tab and the update offer, against the emulator.</summary>
     public class FirmwareTests
     {
         static void Click(frmMain form, string tab, string button)

@@ -68,7 +68,7 @@ namespace CT2ManagementTool.Tests
         }
     }
 
-    /// <summary>Units on the network (jobs A1 network part, A2 over TCP, N1, A21), each in a namespace the test makes.</summary>
+    /// <summary>Units on the network (discovery, Connect over TCP, a unit calling in, the invite), each in a namespace the test makes.</summary>
     public class NetworkTests
     {
         static readonly string Entry = "SN000123 - Emulated unit (" + LanUnit.There + ")";

@@ -15,7 +15,7 @@ using R = CT2ManagementTool.Properties.Resources;
 
 namespace CT2ManagementTool.Tests
 {
-    /// <summary>Issue 12: the settings INI file (S3, storage path), the interface language (A19) and the update check (A20).</summary>
+    /// <summary>The settings INI file (storage path), the interface language and the update check.</summary>
     public class SettingsTests
     {
         /// <summary>Runs the test and puts the INI file back as it was.</summary>

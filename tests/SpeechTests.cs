@@ -8,7 +8,7 @@ using Xunit;
 
 namespace CT2ManagementTool.Tests
 {
-    /// <summary>P1 speech upload (Program tab); B23-B25 the unit's user speech (System tab).</summary>
+    /// <summary>Speech upload (Program tab) and the unit's user speech (System tab).</summary>
     public class SpeechTests
     {
         static readonly string Speech = Path.Combine(Unit.Root, "src", "Resources");
@@ -64,7 +64,7 @@ namespace CT2ManagementTool.Tests
             f.VisibleChanged += shown;
         }
 
-        /// <summary>P1: the path as the Program tab's box holds it, Upload, "power supply connected" Yes; until the state is back.</summary>
+        /// <summary>The path as the Program tab's box holds it, Upload, "power supply connected" Yes; until the state is back.</summary>
         static void Upload(frmMain form, string datFile)
         {
             Show(form, "tabPage_Program");

@@ -418,9 +418,9 @@ namespace CT2ManagementTool
 
             try
             {
-                // Only the Enter or Leave pass gets here, so the full text is staged. Row 29 is a
-                // fixed index, so the grid needs at least 30 rows.
-                dataGridView_CCValues.Rows[29].Cells[CCValues_Column_Value.Index].Value = textBox_SystemLoggingServerInterval.Text;
+                // Only the Enter or Leave pass gets here, so the full text is staged. UdpPingInterval
+                // (29) is a fixed index, so the grid needs at least 30 rows.
+                dataGridView_CCValues.Rows[(int)Settingskeys.UdpPingInterval].Cells[CCValues_Column_Value.Index].Value = textBox_SystemLoggingServerInterval.Text;
                 // The Boolean result is not used here; only an exception reverts the text.
                 UpdateCt2Configuration(Ct2.CONFIG_PARAMETERS.CONFIG_CCVALUES_HIGH, null, null);
                 ((TextBox)sender).Modified = false;
@@ -599,9 +599,9 @@ namespace CT2ManagementTool
 
             try
             {
-                // Row 44 is a fixed index into the switches grid; an index outside the grid throws
+                // UdpPingOnly is a fixed index into the switches grid; an index outside the grid throws
                 // and is logged below.
-                dataGridView_CCSwitches.Rows[44].Cells[CCSwitches_Column_Value.Index].Value = checkBox_SystemLoggingServerPingOnly.Checked;
+                dataGridView_CCSwitches.Rows[(int)Settingskeys.UdpPingOnly].Cells[CCSwitches_Column_Value.Index].Value = checkBox_SystemLoggingServerPingOnly.Checked;
                 UpdateCt2Configuration(Ct2.CONFIG_PARAMETERS.CONFIG_CCSWITCHES_HIGH, null, null);
             }
             catch (Exception ex)

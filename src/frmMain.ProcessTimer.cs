@@ -1540,9 +1540,13 @@ namespace CT2ManagementTool
                                                 // The third field of each stored setting is forced
                                                 // to "W" before it is sent, so a saved entry is
                                                 // replayed as a write command. For example,
-                                                // "ABC;12;R;5" becomes "ABC;12;W;5". An entry with
-                                                // fewer than three fields throws here.
-                                                String[] thisConfig = configKeyValuePair[1].Split(new char[] { Properties.Resources.chrSemiColon });
+                                                // "ABC;12;R;5" becomes "ABC;12;W;5". An entry without
+                                                // '=' or with fewer than three fields is skipped.
+                                                String[] thisConfig = (configKeyValuePair.Length == 2) ? configKeyValuePair[1].Split(new char[] { Properties.Resources.chrSemiColon }) : new String[0];
+                                                if (thisConfig.Length < 3)
+                                                {
+                                                    continue;
+                                                }
                                                 thisConfig[2] = "W";
                                                 String fixedCommand = String.Join(Properties.Resources.strSemiColon, thisConfig);
                                                 // The first field serves as the expected reply

@@ -630,7 +630,7 @@ namespace CT2ManagementTool
                             // The first field (for example "GEN") is passed as the expected
                             // response category. A result of 0 counts as a failed write, while any
                             // other value lets the loop continue.
-                            if ((lineContents.Length == 2) && (Ct2.SendAndWaitForResponse(ref m_Ct2ApplicationInfo, lineCommand, lineParameters[0], ref m_SpeechResponses, GLOBAL_SETTINGS_FILE, true) == 0))
+                            if (Ct2.SendAndWaitForResponse(ref m_Ct2ApplicationInfo, lineCommand, lineParameters[0], ref m_SpeechResponses, GLOBAL_SETTINGS_FILE, true) == 0)
                             {
                                 if ((m_SpeechResponses != null) && (m_SpeechResponses.Length != 0))
                                 {

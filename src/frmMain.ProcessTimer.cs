@@ -1554,7 +1554,7 @@ namespace CT2ManagementTool
                                                 // A zero result shows the failing command and the
                                                 // first reply field. The remaining keys are still
                                                 // sent, and `setConfigDone` stays true.
-                                                if ((configKeyValuePair.Length == 2) && (Ct2.SendAndWaitForResponse(ref m_Ct2ApplicationInfo, fixedCommand, thisConfig[0], ref m_SpeechResponses, GLOBAL_SETTINGS_FILE, true) == 0))
+                                                if (Ct2.SendAndWaitForResponse(ref m_Ct2ApplicationInfo, fixedCommand, thisConfig[0], ref m_SpeechResponses, GLOBAL_SETTINGS_FILE, true) == 0)
                                                 {
                                                     MessageBox.Show(Properties.Resources.Error_during_writing_Command + configKeyValuePair[1] + "\r\n" +
                                                     Properties.Resources.str_Response__ + m_SpeechResponses[0]);
@@ -2484,7 +2484,7 @@ namespace CT2ManagementTool
                                                                     }
                                                                     thisConfig[2] = "W";
                                                                     String fixedCommand = String.Join(Properties.Resources.strSemiColon, thisConfig);
-                                                                    if ((configKeyValuePair.Length == 2) && (Ct2.SendAndWaitForResponse(ref m_Ct2ApplicationInfo, fixedCommand, thisConfig[0], ref m_SpeechResponses, GLOBAL_SETTINGS_FILE, true) == 0))
+                                                                    if (Ct2.SendAndWaitForResponse(ref m_Ct2ApplicationInfo, fixedCommand, thisConfig[0], ref m_SpeechResponses, GLOBAL_SETTINGS_FILE, true) == 0)
                                                                     {
                                                                         FirmwareProgramOK = false;
                                                                         UpdateLog(Properties.Resources.strOpenHook + fixedCommand + Properties.Resources.strCloseHook, false);

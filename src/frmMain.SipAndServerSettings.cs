@@ -424,10 +424,7 @@ namespace CT2ManagementTool
                 // The Boolean result is not used here; only an exception reverts the text.
                 UpdateCt2Configuration(Ct2.CONFIG_PARAMETERS.CONFIG_CCVALUES_HIGH, null, null);
                 ((TextBox)sender).Modified = false;
-                if (e.KeyChar == '\r')
-                {
-                    e.Handled = true;
-                }
+                e.Handled = true;
             }
             catch (Exception ex)
             {

@@ -31,7 +31,7 @@ namespace CT2ManagementTool
             AutoUpdater.LetUserSelectRemindLater = true;
             AutoUpdater.RemindLaterTimeSpan = RemindLaterFormat.Days;
             AutoUpdater.RemindLaterAt = 1;
-            AutoUpdater.Start("http://updates.example/files/CT2CLientTool_UpdateInfo.xml");
+            AutoUpdater.Start("https://updates.example/files/CT2CLientTool_UpdateInfo.xml");
 
             m_SystemCurrentCultureInfo = CultureInfo.CurrentCulture;
 

@@ -425,7 +425,7 @@ namespace CT2ManagementTool
                 this.AddedAutoupdateHandler = true;
                 AutoUpdater.CheckForUpdateEvent += new AutoUpdater.CheckForUpdateEventHandler(frmMain.AutoUpdaterOnCheckForUpdateEvent);
             }
-            AutoUpdater.Start("http://updates.example/files/CT2CLientTool_UpdateInfo.xml", null);
+            AutoUpdater.Start("https://updates.example/files/CT2CLientTool_UpdateInfo.xml", null);
         }
 
         private static void AutoUpdaterOnCheckForUpdateEvent(UpdateInfoEventArgs args)

@@ -1,10 +1,13 @@
 using System;
+using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
@@ -92,14 +95,28 @@ namespace CT2ManagementTool.Tests
             }
         });
 
-        /// <summary>A proxy on 127.0.0.1 (found through http_proxy) that answers every request with the appcast.</summary>
+        /// <summary>A proxy on 127.0.0.1 (found through http_proxy) that answers every request with the appcast, inside
+        /// TLS with a certificate of its own (made by openssl) when the request is a CONNECT.</summary>
         sealed class AppcastProxy : IDisposable
         {
             readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            public string Version, Request;
+            public string Version, Request, TunnelledRequest;
+            public readonly X509Certificate2 Certificate;
+
+            static string ReadHead(Stream stream)
+            {
+                var head = new StringBuilder();
+                while (!head.ToString().EndsWith("\r\n\r\n")) head.Append((char)stream.ReadByte());
+                return head.ToString().Split('\r')[0];
+            }
 
             public AppcastProxy()
             {
+                string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "ct2tls" + Guid.NewGuid().ToString("N"))).FullName;
+                Process.Start(new ProcessStartInfo("sh", "-c \"openssl req -x509 -newkey rsa:2048 -nodes -subj /CN=updates.example -days 1 -keyout k.pem -out c.pem " +
+                    "&& openssl pkcs12 -export -legacy -passout pass: -inkey k.pem -in c.pem -out c.pfx\"") { WorkingDirectory = folder, UseShellExecute = false, RedirectStandardError = true }).WaitForExit();
+                Certificate = new X509Certificate2(File.ReadAllBytes(Path.Combine(folder, "c.pfx")), "");
+                Directory.Delete(folder, true);
                 listener.Start();
                 Task.Run(() =>
                 {
@@ -109,12 +126,19 @@ namespace CT2ManagementTool.Tests
                             using (TcpClient client = listener.AcceptTcpClient())
                             using (NetworkStream stream = client.GetStream())
                             {
-                                var head = new StringBuilder();
-                                while (!head.ToString().EndsWith("\r\n\r\n")) head.Append((char)stream.ReadByte());
-                                Request = head.ToString().Split('\r')[0];
+                                Stream reply = stream;
+                                Request = ReadHead(stream);
+                                if (Request.StartsWith("CONNECT "))
+                                {
+                                    stream.Write(Encoding.ASCII.GetBytes("HTTP/1.1 200 Connection established\r\n\r\n"), 0, 39);
+                                    var tls = new SslStream(stream);
+                                    tls.AuthenticateAsServer(Certificate);
+                                    TunnelledRequest = ReadHead(reply = tls);
+                                }
                                 string xml = "<?xml version=\"1.0\"?><item><version>" + Version + "</version><url>http://updates.example/CT2.exe</url><mandatory>false</mandatory></item>";
-                                byte[] reply = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Type: text/xml\r\nContent-Length: " + xml.Length + "\r\nConnection: close\r\n\r\n" + xml);
-                                stream.Write(reply, 0, reply.Length);
+                                byte[] answer = Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Type: text/xml\r\nContent-Length: " + xml.Length + "\r\nConnection: close\r\n\r\n" + xml);
+                                reply.Write(answer, 0, answer.Length);
+                                reply.Close();
                             }
                     }
                     catch (Exception) { }
@@ -133,6 +157,9 @@ namespace CT2ManagementTool.Tests
             var proxy = new AppcastProxy();
             Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + proxy.Port + "/");
             WebRequest.DefaultWebProxy = WebRequest.GetSystemWebProxy(); // read http_proxy again
+            // The appcast comes over TLS from the proxy's own server, so that certificate alone is trusted here.
+            ServicePointManager.ServerCertificateValidationCallback = (sender, certificate, chain, errors) =>
+                errors == SslPolicyErrors.None || certificate.GetCertHashString() == proxy.Certificate.GetCertHashString();
             try
             {
                 Version installed = (Assembly.GetEntryAssembly() ?? typeof(frmMain).Assembly).GetName().Version;
@@ -144,7 +171,9 @@ namespace CT2ManagementTool.Tests
                 update.PerformClick();
                 Assert.True(Ui.Until(() => Ui.Messages.Count == 1, 10000), "no update question");
                 Assert.Equal(R.AUTOUPDATE_ThereIsNewVersionArgsCurrentVersionAvailableYouAreUsingVersionArgsInstalledVersionDoYouWantToUpdateTheApplicationNow, Ui.Messages[0]);
-                Assert.Equal("GET http://updates.example/files/CT2CLientTool_UpdateInfo.xml HTTP/1.1", proxy.Request);
+                // The appcast is fetched over HTTPS, through a tunnel the proxy cannot read or alter.
+                Assert.Equal("CONNECT updates.example:443 HTTP/1.1", proxy.Request);
+                Assert.Equal("GET /files/CT2CLientTool_UpdateInfo.xml HTTP/1.1", proxy.TunnelledRequest);
 
                 proxy.Version = installed.ToString();
                 update.PerformClick();
@@ -160,6 +189,7 @@ namespace CT2ManagementTool.Tests
             finally
             {
                 proxy.Dispose();
+                ServicePointManager.ServerCertificateValidationCallback = null;
                 Environment.SetEnvironmentVariable("http_proxy", null);
                 WebRequest.DefaultWebProxy = WebRequest.GetSystemWebProxy();
                 // The handler is static: later windows would check at their start.

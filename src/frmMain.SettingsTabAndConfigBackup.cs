@@ -764,7 +764,7 @@ namespace CT2ManagementTool
                 int RowIndex = this.dataGridView_SpeechPhrases.CurrentCell.RowIndex;
                 int ColIndex = this.dataGridView_SpeechPhrases.CurrentCell.ColumnIndex;
 
-                lines = Clipboard.GetText().Split('\n');
+                lines = Clipboard.GetText().Split(new string[] { "\r\n", "\n" }, StringSplitOptions.None);
 
                 // Adds blank rows until the grid has at least as many rows as there are pasted
                 // lines. This count starts from the top row, so a paste that begins lower down can

@@ -130,7 +130,8 @@ namespace CT2ManagementTool.Tests
                                 Request = ReadHead(stream);
                                 if (Request.StartsWith("CONNECT "))
                                 {
-                                    stream.Write(Encoding.ASCII.GetBytes("HTTP/1.1 200 Connection established\r\n\r\n"), 0, 39);
+                                    byte[] established = Encoding.ASCII.GetBytes("HTTP/1.1 200 Connection established\r\n\r\n");
+                                    stream.Write(established, 0, established.Length);
                                     var tls = new SslStream(stream);
                                     tls.AuthenticateAsServer(Certificate);
                                     TunnelledRequest = ReadHead(reply = tls);
